@@ -1,0 +1,1385 @@
+namespace zsolt
+{
+    using Microsoft.VisualBasic;
+    using Microsoft.VisualBasic.CompilerServices;
+    using System;
+    using System.Drawing;
+    using System.Drawing.Printing;
+    using System.IO.Ports;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+
+    public partial class zsolt
+    {
+       int ser_i;
+       int ser_j;
+       int ser_k;
+       int ser_st;
+       int ser_time;
+       string ser_id;
+       string ser_a;
+       byte [] ser_wr;
+       byte []ser_rd;
+       int ser_addr;
+       int ser_prg_ct;
+       bool ser_prg_en;
+       bool ser_err;
+       int[] pl;
+       int sound_f;
+       bool koral_download;
+       bool koral_play;
+       bool koral_play_end;
+       int koral_addr;
+       int koral_length;
+       int koral_tempo;
+       long play_addr;
+       long pre_play_addr;
+       long play_flag;
+       long play_test;
+       bool text_ver;
+       int tb_last_pos;
+
+       byte[] fw;
+       string[] words;
+       string[] lines;
+
+        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
+        private void szvu()
+        {
+
+            FileSystem.FileOpen(1, @"C:\Work\koral\Katolikus\szvu01.txt", OpenMode.Input, OpenAccess.Read, OpenShare.Default, -1);
+            FileSystem.FileOpen(2, @"C:\Work\koral\Katolikus\szvu02.txt", OpenMode.Output, OpenAccess.Write, OpenShare.Default, -1);
+
+            while (!FileSystem.EOF(1))
+            {
+                string line = Conversions.ToString(FileSystem.LineInput(1));
+                int pos;
+                while (true)
+                {
+                    pos = Strings.InStr(1, line, "  ", CompareMethod.Binary);
+                    if ((pos == 0))
+                    {
+                        break;
+                    }
+
+                    // Collapses a run of spaces one at a time. Left(line, pos) keeps the first
+                    // space of each pair.
+                    line = Strings.Left(line, pos) + Strings.Mid(line, pos + 2);
+
+                }
+
+                // Only one leading space is removed. By this point runs of spaces have already
+                // been reduced to one.
+                if (((Strings.Left(line, 1) ?? "") == (" " ?? "")))
+                    line = Strings.Mid(line, 2);
+
+                while (true)
+                {
+                    pos = Strings.InStr(1, line, Conversions.ToString(Strings.Chr(244)), CompareMethod.Binary);
+                    if ((pos > 0))
+                        line = Strings.Left(line, pos - 1) + "ő" + Strings.Mid(line, pos + 1);
+                    else
+                    {
+                        break;
+                    }
+                }
+
+                while (true)
+                {
+                    pos = Strings.InStr(1, line, "Ô", CompareMethod.Binary);
+                    if ((pos > 0))
+                        line = Strings.Left(line, pos - 1) + "Ő" + Strings.Mid(line, pos + 1);
+                    else
+                    {
+                        break;
+                    }
+                }
+
+                // Empty lines are not written to the output file.
+                if ((Strings.Len(line) > 0))
+                {
+                    FileSystem.PrintLine(2, line);
+                }
+
+            }
+
+            FileSystem.FileClose(2);
+            FileSystem.FileClose(1);
+        }
+
+        private void zsolt_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            string list = "";
+            if ((tb.Modified))
+            {
+                if ((Interaction.MsgBox("A módosításokat nem mentette el. Valóban kilép?", MsgBoxStyle.YesNo, null) == MsgBoxResult.No))
+                    e.Cancel = true;
+            }
+
+            My.MySettingsProperty.Settings.win_size = Size;
+            My.MySettingsProperty.Settings.win_loc = Location;
+            sp.Close();
+            if ((szolista.Items.Count == 0))
+            {
+            }
+            else
+            {
+                int k;
+                int last = szolista.Items.Count - 1;
+                for (k = 0; k <= last; k++)
+                {
+
+                    // The list is stored comma-joined and Form1_Load splits it on ',', so an entry
+                    // containing a comma would come back as two entries.
+                    list = Conversions.ToString(Operators.AddObject(list, szolista.Items[k]));
+                    if ((k < szolista.Items.Count - 1))
+                    {
+                        list = list + ",";
+                    }
+
+                }
+
+                My.MySettingsProperty.Settings.words1 = list;
+            }
+
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            Point origin = new Point();
+            Font defaultFont = new Font("Courier New", 12.0f);
+            this.Text = "Koral";
+            // A saved location of (0,0) is taken as "never saved", and the size is not restored
+            // either.
+            if ((My.MySettingsProperty.Settings.win_loc != origin))
+            {
+                Location = My.MySettingsProperty.Settings.win_loc;
+                Size = My.MySettingsProperty.Settings.win_size;
+            }
+
+            if ((My.MySettingsProperty.Settings.fontos == null))
+                My.MySettingsProperty.Settings.fontos = defaultFont;
+            tb.Font = My.MySettingsProperty.Settings.fontos;
+            if ((((My.MySettingsProperty.Settings.file ?? "") != ("" ?? "")) == true))
+                koral_open(My.MySettingsProperty.Settings.file);
+            if ((My.MySettingsProperty.Settings.autostart))
+                tsb1.Text = "Koral letöltése+";
+            else
+            {
+                tsb1.Text = "Koral letöltése";
+            }
+
+            // The write buffer holds indexes 0..1024 and the read buffer 0..512.
+            ser_wr = new byte[1025];
+            ser_rd = new byte[513];
+            ser_open();
+            ser_id = "";
+            ser_time = 10;
+            tmr.Interval = 10;
+            tmr.Enabled = true;
+            tmr.Start();
+            koral_tempo = 0;
+            tmpc.Items.Clear();
+            // Tempo choices are 10 to 240 in steps of 10.
+            int k = 10;
+            do
+            {
+                tmpc.Items.Add(Strings.Format(k, "#0"));
+                k += 10;
+            }
+            while (!(k > 240));
+            // Entries that are empty after the split are skipped, so an empty setting gives an
+            // empty list.
+            this.words = My.MySettingsProperty.Settings.words1.Split(',');
+            int j;
+            int last = Information.UBound(this.words);
+            for (j = 0; j <= last; j++)
+            {
+
+                if ((((this.words[j] ?? "") != ("" ?? "")) == true))
+                    szolista.Items.Add(this.words[j]);
+            }
+
+        }
+
+        private void OpenToolStripButton_Click(object sender, EventArgs e)
+        {
+
+            OpenFileDialog dialog;
+            dialog = new OpenFileDialog();
+            dialog.Filter = "Text Files (*.txt)|*.txt|All Files (*.*)|*.*";
+            if ((tb.Modified))
+            {
+                if ((Interaction.MsgBox("A Korál módosításokat nem mentette el. Biztosan folytatja?", MsgBoxStyle.YesNo | MsgBoxStyle.Critical | MsgBoxStyle.Question, null) == MsgBoxResult.No))
+                {
+                    return;
+                }
+
+            }
+
+            if ((dialog.ShowDialog(this) == DialogResult.OK))
+            {
+                My.MySettingsProperty.Settings.file = dialog.FileName;
+                koral_open(My.MySettingsProperty.Settings.file);
+            }
+
+        }
+
+        private void NewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            {
+                if ((tb.Modified))
+                {
+                    if ((Interaction.MsgBox("A Korál módosításokat nem mentette el. Biztosan folytatja?", MsgBoxStyle.YesNo | MsgBoxStyle.Critical | MsgBoxStyle.Question, null) == MsgBoxResult.No))
+                    {
+                        return;
+                    }
+
+                }
+
+                if ((((My.MySettingsProperty.Settings.basefile ?? "") == ("" ?? "")) == true))
+                    tb.Text = "";
+                else
+                {
+                    koral_open(My.MySettingsProperty.Settings.basefile);
+                }
+
+                tb.SelectionLength = 0;
+                tb.Modified = false;
+                My.MySettingsProperty.Settings.file = My.MySettingsProperty.Settings.basefile;
+                this.Text = "Koral:" + My.MySettingsProperty.Settings.basefile;
+            }
+        }
+
+        private void BetűtípusToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            FontDialog dialog;
+            dialog = new FontDialog();
+            if ((My.MySettingsProperty.Settings.fontos != null))
+                dialog.Font = My.MySettingsProperty.Settings.fontos;
+            if ((dialog.ShowDialog(this) == DialogResult.OK))
+            {
+                My.MySettingsProperty.Settings.fontos = dialog.Font;
+                tb.Font = dialog.Font;
+            }
+
+        }
+
+        private void ÜresFileNévToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            OpenFileDialog dialog;
+            dialog = new OpenFileDialog();
+            dialog.Filter = "Text Files (*.txt)|*.txt|All Files (*.*)|*.*";
+
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+                My.MySettingsProperty.Settings.basefile = dialog.FileName;
+        }
+
+        private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            Close();
+        }
+
+        private void CopyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            tb.Copy();
+        }
+
+        private void PasteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            tb.Paste();
+            tb.Modified = true;
+        }
+
+        private void CutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            tb.Cut();
+            tb.Modified = true;
+        }
+
+        private void SelectAllToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            tb.SelectAll();
+        }
+
+        private void ContentsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            Interaction.MsgBox(My.Resources.Resources.script_short, MsgBoxStyle.OkOnly, null);
+        }
+
+        private void AboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            Interaction.MsgBox("Zsolt énekszerkesztő prgram. " + verl.Text + "\r\n" + "Sample Kft. Hungary" + "\r\n" + "www.organ-device.example, info@organ-device.example", MsgBoxStyle.Information, null);
+        }
+
+        private void ZsoltSegédletToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            string text = "";
+            text = text + "A kész éneket a 'Koral letöltése' gombbal küldheti át a készülékbe.\r\n";
+            text = text + "A 'Lejátszás' gombbal indítható és állítható meg az éneklejátszás.\r\n";
+            text = text + "A letöltés utáni automatikus lejátszást bekapcsolhatja a jobb\r\n";
+            text = text + "egérgombbal a 'Koral letöltés' gombra kattintással.\r\n";
+            text = text + "Ilyenkor egy '+' jelenik meg a letöltés gombon.\r\n";
+            text = text + "A készülékhez kapcsolódó soros portot a bal alsó sarokban\r\n";
+            text = text + "lévő 'com' gombra kattintással választhat.\r\n";
+            text = text + "A 'Tools/Üres file név' menüpontban megadhat egy előre megírt\r\n";
+            text = text + "filenevet, ami a New-re kattintáskor jelenik meg.\r\n";
+            text = text + "A 'Tools/Betűtípus'-nál állíthat betűkészletet és méretet.\r\n";
+            text = text + "Javaslom a 'Courier new' betűt jól olvasható méretben.\r\n\r\n";
+            text = text + "A szövegre való dupla kattintással beszúrja az\r\n";
+            text = text + "'Egyedi cesura' menüpontban megadott értéket.\r\n";
+            text = text + "Jobb egérgombbal a kódszó lista jelenik meg a szövegmezőn,\r\n";
+            text = text + "amit kattintásra beilleszt a szövegbe.\r\n";
+            text = text + "A Szövegellenőrzés gomb a .text utáni szöveget vizsgálja,\r\n";
+            text = text + "hogy kifér-e a Zsolt kijelzőre. A túl hosszú sort kiemeli.\r\n";
+            text = text + "Valamint a koral-ban az 'x' jelet (felemelő jelzés) '#'-re cseréli.\r\n\r\n";
+            text = text + "A 'Program letöltése' menüponttal a készülék programja frissíthető.\r\n";
+            text = text + "A szótaglista átírható a szövegmezőbe, vagy ugyaninnen feltölthető\r\n";
+            text = text + "a Tools/Szólista menükkel. A Szólista eleme dupla kattintással törölhető.\r\n";
+
+            Interaction.MsgBox(text, MsgBoxStyle.OkOnly, "Rövid segédlet a Zsolt énekszerkesztő használatához.");
+        }
+
+        private void tsb1_MouseDown(object sender, MouseEventArgs e)
+        {
+
+            if ((e.Button == MouseButtons.Right))
+                My.MySettingsProperty.Settings.autostart = My.MySettingsProperty.Settings.autostart == false;
+            if ((My.MySettingsProperty.Settings.autostart))
+                tsb1.Text = "Koral letöltése+";
+            else
+            {
+                tsb1.Text = "Koral letöltése";
+            }
+
+        }
+
+        private void tsb1_Click(object sender, EventArgs e)
+        {
+
+            // "instr" is the initial status text, so while it still shows, no device reply has
+            // replaced it.
+            if (((sl.Text ?? "") == ("instr" ?? "")) | sp.IsOpen == false)
+                Interaction.MsgBox("Nincs kapcsolat a készülékkel", MsgBoxStyle.OkOnly, null);
+            else
+            {
+                // This only sets the state for a download starting at address 0. It sends nothing
+                // itself.
+                koral_addr = 0;
+                pre_play_addr = 1;
+                koral_play_end = false;
+                play_test = 0;
+                koral_length = Strings.Len(tb.Text);
+                tsb1.Enabled = false;
+                koral_download = true;
+            }
+
+        }
+
+        private void tsb2_Click(object sender, EventArgs e)
+        {
+
+            if (((sl.Text ?? "") == ("instr" ?? "")) | sp.IsOpen == false)
+                Interaction.MsgBox("Nincs kapcsolat a készülékkel", MsgBoxStyle.OkOnly, null);
+            else
+                koral_play_cl();
+        }
+
+        private void koral_play_cl()
+        {
+
+            {
+                // Each call toggles playback. Starting playback resets the play progress state.
+                koral_play = koral_play == false;
+                if ((koral_play))
+                {
+                    pre_play_addr = 1;
+                    koral_play_end = false;
+                    play_test = 0;
+                }
+
+            }
+        }
+
+        private void tmpc_KeyPress(object sender, KeyPressEventArgs e)
+        {
+
+            // A typed tempo is applied only when Enter is pressed. Conversion.Val gives 0 for text
+            // that is not a number.
+            if (e.KeyChar.ToString() == "\r")
+                koral_tempo = (int)Math.Round(Conversion.Val(tmpc.Text));
+        }
+
+        private void tmpc_MouseEnter(object sender, EventArgs e)
+        {
+
+            tmpc.Focus();
+        }
+
+        private void tmpc_MouseLeave(object sender, EventArgs e)
+        {
+
+            tb.Focus();
+        }
+
+        private void tmpc_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+            koral_tempo = (int)Math.Round(Conversion.Val(tmpc.SelectedItem));
+        }
+
+        private void tb_Click(object sender, EventArgs e)
+        {
+
+            tb_last_pos = tb.SelectionStart;
+            stchr.Text = "Char:" + Conversion.Str(tb.SelectionStart);
+            tb_loc();
+        }
+
+        private void tb_DoubleClick(object sender, EventArgs e)
+        {
+
+            // Inserts the custom cesura value followed by ':' at the position stored by the last
+            // single click.
+            tb.Text = Strings.Left(tb.Text, tb_last_pos) + My.MySettingsProperty.Settings.note_cesura + ":" + Strings.Mid(tb.Text, tb_last_pos + 1);
+            tb.SelectionStart = tb_last_pos;
+            tb.Modified = true;
+        }
+
+        private void EgyediCesuraToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            // The value is entered in 1/64 units. Cancel or an empty entry keeps the old value.
+            string value = Interaction.InputBox("Adjon meg egy értéket 1/64-ekben a hang rövidítéséhez.", "Zsolt egyedi cesura beállítása.", My.MySettingsProperty.Settings.note_cesura);
+            if ((((value ?? "") != ("" ?? "")) == true))
+                My.MySettingsProperty.Settings.note_cesura = value;
+        }
+
+        private void tb_GotFocus(object sender, EventArgs e)
+        {
+
+            stchr.Text = "Char:" + Conversion.Str(tb.SelectionStart);
+        }
+
+        private void tb_KeyDown(object sender, KeyEventArgs e)
+        {
+
+            stchr.Text = "Char:" + Conversion.Str(tb.SelectionStart);
+            tb_loc();
+        }
+
+        private void tb_TextChanged(object sender, EventArgs e)
+        {
+
+            tb_loc();
+        }
+
+        /// <summary>
+        /// Shows the caret position in the .koral section. lc counts the lines from the ".koral"
+        /// line, and pos is 1 plus the number of ';' before the caret, i.e. the chord number on
+        /// that line. It shows "-" outside the section.
+        /// </summary>
+        private void tb_loc()
+        {
+
+            int b, lc, rt, pos = 0;
+            int start = Strings.InStr(1, tb.Text.ToLower(), ".koral", CompareMethod.Binary);
+            int text_pos;
+            if ((text_ver))
+            {
+                bv.Text = "Szövegellenőrzés";
+                bv.BackColor = tsb2.BackColor;
+            }
+
+            if ((start == 0) | (tb.SelectionStart < start))
+                tbl.Text = "Koral sor,hang:-";
+            else
+            {
+                // The section ends at the next line starting with '.', or at the end of the text.
+                text_pos = Strings.InStr(start + 1, tb.Text, "\r\n.", CompareMethod.Binary);
+                if ((text_pos == 0))
+                    text_pos = Strings.Len(tb.Text);
+                lc = 0;
+                if ((text_pos < tb.SelectionStart))
+                    tbl.Text = "Koral sor,hang:-";
+                else
+                {
+                    while (true)
+                    {
+                        b = Strings.InStr(start, tb.Text, "\r\n", CompareMethod.Binary);
+                        if ((b == 0 | b > text_pos))
+                        {
+                            break;
+                        }
+
+                        if ((tb.SelectionStart < b))
+                        {
+                            pos = 1;
+                            for (rt = start; rt <= b; rt++)
+                            {
+
+                                if ((rt > tb.SelectionStart))
+                                {
+                                    break;
+                                }
+
+                                if ((Strings.Mid(tb.Text, rt, 1) ?? "") == (";" ?? ""))
+                                    pos += 1;
+                            }
+
+                            break;
+                        }
+
+                        lc += 1;
+                        start = b + 2;
+                    }
+
+                    if ((lc == 0))
+                        tbl.Text = "Koral sor,hang:-";
+                    else
+                        tbl.Text = "Koral sor,hang:" + Conversion.Str(lc) + "," + Conversion.Str(pos);
+                }
+            }
+        }
+
+        private void bv_Click(object sender, EventArgs e)
+        {
+            int opn = 0;
+            string piece;
+            string chord, item, flag;
+            int i, j, pos;
+            int[] szunet=new int[9];
+
+            int note, chord_kod;
+            int p1, p;
+            string body = "";
+            string table = "";
+            table = table + "02cs      02ces     02cesz    03c       04ci      04cis     04cisz    04c#      ";
+            table = table + "04ds      04des     04desz    05d       06di      06dis     06disz    06d#      ";
+            table = table + "06es      06esz     07e       07fs      07fes     07fesz    08ei      08eis     ";
+            table = table + "08eisz    08e#      08f       09fi      09fis     09fisz    09f#      09gs      ";
+            table = table + "09ges     09gesz    10g       11gi      11gis     11gisz    11g#      11as      ";
+            table = table + "11asz     12a       13ai      13ais     13aisz    13a#      13b       13hs      ";
+            table = table + "13hes     13hesz    14h       15hi      15his     15hisz    15h#      00ca      ";
+            table = table + "01cai     01cais    01caisz   01ca#     01cb      01chs     01ches    01chesz   ";
+            table = table + "02ch      03chi     03chis    03chisz   03ch#     84p       84pause   85pre     ";
+            table = table + "86post    87aer     88rep     89repfine 90sus     91reg     92rit     93acc     ";
+            table = table + "94cesura  94/       95fine    96prereg  97primreg 98postreg ";
+            body = "";
+            tb_last_pos = tb.SelectionStart;
+            pos = Strings.InStr(1, tb.Text.ToLower(), ".koral", CompareMethod.Binary);
+            if ((pos > 0))
+            {
+                i = Strings.InStr(pos, tb.Text, "\r\n.", CompareMethod.Binary);
+                if ((i == 0))
+                    i = Strings.Len(tb.Text);
+                for (j = pos; j <= i; j++)
+                {
+                    piece = Strings.Mid(tb.Text, j, 1);
+                    if ((piece ?? "") == ("(" ?? ""))
+                        opn = checked(opn + 1);
+                    if ((piece ?? "") == (")" ?? ""))
+                        opn = checked(opn - 1);
+                    // Outside parentheses, every 'x' or 'X' in the .koral section becomes '#'.
+                    // Text inside parentheses is left unchanged.
+                    if ((opn == 0) & (piece.ToLower() == "x"))
+                        piece = "#";
+                    body = body + piece;
+                }
+
+                tb.Text = Strings.Left(tb.Text, pos - 1) + body + Strings.Mid(tb.Text, i + 1);
+                tb.SelectionStart = tb_last_pos;
+            }
+
+            pos = Strings.InStr(1, tb.Text.ToLower(), ".koral", CompareMethod.Binary);
+            if ((pos > 0))
+            {
+                i = Strings.InStr(pos, tb.Text, "\r\n.", CompareMethod.Binary);
+                if ((i == 0))
+                    i = Strings.Len(tb.Text);
+                body = "";
+                opn = 0;
+                for (j = 0; j <= 7; j++)
+                {
+                    szunet[j] = 0;
+                }
+
+                for (j = pos; j <= i; j++)
+                {
+                    piece = Strings.Mid(tb.Text, j, 1);
+                    if ((piece ?? "") == ("(" ?? ""))
+                        opn = checked(opn + 1);
+                    if ((piece ?? "") == (")" ?? ""))
+                        opn = checked(opn - 1);
+                    // Only characters outside parentheses and above space are kept. The closing
+                    // ')' is excluded explicitly because opn has already returned to 0 when it is
+                    // read.
+                    if ((((opn == 0) && piece != ")") && Strings.Asc(piece) > 32))
+                        body = body + piece;
+
+                }
+
+                // Skips the ".koral" keyword itself, which is 6 characters.
+                body = Strings.Mid(body, 7);
+                pos = 1;
+                while (true)
+                {
+                    // Each chord ends with ';', and within one chord the items are separated by
+                    // ','.
+                    i = Strings.InStr(pos, body, ";", CompareMethod.Binary);
+                    if ((i == 0))
+                    {
+                        break;
+                    }
+
+                    chord = Strings.Mid(body, pos, i - pos);
+                    piece = chord + ",";
+                    j = 1;
+                    while (true)
+                    {
+                        p1 = Strings.InStr(j, piece, ",", CompareMethod.Binary);
+                        if ((p1 == 0))
+                        {
+                            break;
+                        }
+
+                        item = Strings.Mid(piece, j, p1 - j);
+                        flag = "";
+                        // The trailing flag is removed first, then the dot, then the digits. The
+                        // suffixes are expected in that order: "c4.*" works, but "c4*." does not.
+                        if ((Strings.Right(item, 1) ?? "") == ("*" ?? "") | (Strings.Right(item, 1) ?? "") == ("!" ?? "") | (Strings.Right(item, 1) ?? "") == ("~" ?? "") | (Strings.Right(item, 1) ?? "") == ("%" ?? "") | (Strings.Right(item, 1) ?? "") == ("&" ?? "") | (Strings.Right(item, 1) ?? "") == ("§" ?? ""))
+                        {
+                            flag = Strings.Right(item, 1);
+                            item = Strings.Left(item, Strings.Len(item) - 1);
+                        }
+
+                        bool dotted = false;
+                        if ((Strings.Right(item, 1) ?? "") == ("." ?? ""))
+                        {
+                            dotted = true;
+                            item = Strings.Left(item, Strings.Len(item) - 1);
+                        }
+
+                        // Trailing digits are the note value. For "cis16:8", note becomes 8 and
+                        // item becomes "cis16:".
+                        opn = Strings.Len(item);
+                        while (opn >= 1)
+                        {
+                            if (Strings.Asc(Strings.Mid(item, opn, 1)) < 48 | Strings.Asc(Strings.Mid(item, opn, 1)) > 57)
+                            {
+                                break;
+                            }
+
+                            opn -= 1;
+                        }
+
+                        if ((opn < Strings.Len(item)))
+                        {
+                            note = (int)Math.Round(Conversion.Val(Strings.Mid(item, opn + 1)));
+                            item = Strings.Left(item, opn);
+                            // A ':' before the note value means the digits before it are a
+                            // per-note cesura. Those digits are stripped as well, so "cis16:"
+                            // becomes "cis" for the table lookup.
+                            if ((Strings.Right(item, 1) ?? "") == (":" ?? ""))
+                            {
+                                opn = Strings.Len(item) - 1;
+                                while (opn >= 1)
+                                {
+                                    if (Strings.Asc(Strings.Mid(item, opn, 1)) < 48 | Strings.Asc(Strings.Mid(item, opn, 1)) > 57)
+                                    {
+                                        break;
+                                    }
+
+                                    opn -= 1;
+                                }
+
+                                if ((opn < Strings.Len(item)))
+                                    item = Strings.Left(item, opn);
+                            }
+
+                        }
+                        else
+                        {
+                            note = -1;
+                        }
+
+                        // Trailing quote and apostrophe characters (codes 34 and 39) are removed
+                        // before the lookup.
+                        opn = Strings.Len(item);
+                        while (opn >= 1)
+                        {
+                            if ((Strings.Asc(Strings.Mid(item, opn, 1)) != 34) & (Strings.Asc(Strings.Mid(item, opn, 1)) != 39))
+                            {
+                                item = Strings.Left(item, opn);
+                                break;
+                            }
+
+                            opn -= 1;
+                        }
+
+                        opn = 0;
+                        do
+                        {
+                            // The chord table is fixed-width: every entry is 10 characters, a
+                            // 2-digit code followed by the name padded to 8. Entry n therefore has
+                            // its name at 1-based offset n*10+3 and its code at n*10+1. For
+                            // example, entry 3 ("03c") has its name at offset 33. There are 86
+                            // entries (0..85), so the loop bound must change if entries are added.
+                            if ((Strings.Trim(Strings.Mid(table, opn * 10 + 3, 8)) ?? "") == (Strings.LCase(item) ?? ""))
+                            {
+                                // The code is read here, but only the entry index in opn is used
+                                // by the checks that follow.
+                                chord_kod = (int)Math.Round(Conversion.Val(Strings.Mid(table, opn * 10 + 1, 2)));
+                                break;
+                            }
+
+                            opn = checked(opn + 1);
+                        }
+                        while (opn <= 85);
+                        // opn passes 85 only when no entry matched the lowercased chord name.
+                        if ((opn > 85))
+                        {
+                            Interaction.MsgBox("Hibás akkord: '" + chord + "'", MsgBoxStyle.OkOnly, null);
+                            bv_sch(chord);
+                            return;
+                        }
+
+                        // The note value is checked only when one is present, the flag is not "&"
+                        // or "%", and the entry index is below 71. Entries from "85pre" onward
+                        // skip this check.
+                        if (note > 0 & ((flag ?? "") != ("&" ?? "")) & ((flag ?? "") != ("%" ?? "")) & opn < 71)
+                        {
+                            // A note value is valid only if it is a power of two from 1 to 32
+                            // (2^0..2^5). For example, 8 passes and 12 is reported.
+                            opn = 0;
+                            do
+                            {
+                                if (note == Math.Pow(2.0, (double)opn))
+                                {
+                                    break;
+                                }
+
+                                opn = checked(opn + 1);
+                            }
+                            while (opn <= 5);
+                            if ((opn > 5))
+                            {
+                                Interaction.MsgBox("Hibás ritmusérték: '" + chord + "'", MsgBoxStyle.OkOnly, null);
+                                bv_sch(chord);
+                                return;
+                            }
+
+                        }
+
+                        j = checked(p1 + 1);
+                    }
+
+                    pos = checked(i + 1);
+                }
+
+                // Text left after the last ';' means the final chord has no terminator.
+                if ((pos < Strings.Len(body)))
+                {
+                    Interaction.MsgBox("Az utolsó akkordot nem zárta le!", MsgBoxStyle.OkOnly, null);
+                    return;
+                }
+
+            }
+
+            // Guarantees a final "\r\n", so the last verse line is found by the line scan below.
+            if ((((Strings.Right(tb.Text, 2) ?? "") == ("\r\n" ?? "")) == false))
+            {
+                tb.Text = tb.Text + "\r\n";
+            }
+
+            pos = Strings.InStr(1, tb.Text.ToLower(), ".text", CompareMethod.Binary);
+            if ((pos > 0))
+            {
+                // Skips ".text" and its line break (5 + 2 characters) so the scan starts on the
+                // first verse line.
+                pos = checked(pos + 7);
+                while (true)
+                {
+                    i = Strings.InStr(pos, tb.Text, "\r\n", CompareMethod.Binary);
+                    if ((i == 0))
+                    {
+                        break;
+                    }
+
+                    if ((i > pos))
+                    {
+                        body = Strings.Mid(tb.Text, pos, i - pos);
+                        // Stops at the next section line, which starts with '.'.
+                        if ((((Strings.Left(body, 1) ?? "") == ("." ?? "")) == true))
+                        {
+                            break;
+                        }
+
+                        opn = 0;
+                        int l = 1;
+                        int len = Strings.Len(body);
+                        for (j = l; j <= len; j++)
+                        {
+
+                            p = Strings.Asc(Strings.Mid(body, j, 1));
+                            // Code 40 ('(') ends the width count, so a parenthesised remark does
+                            // not add to the width.
+                            if ((p == 40))
+                            {
+                                break;
+                            }
+
+                            // A single '-' (code 45) adds no width. In "--" only the first dash
+                            // adds its fw width, so the pair is counted once.
+                            if ((p == 45))
+                            {
+                                if ((j < Strings.Len(body)))
+                                {
+                                    if (Strings.Asc(Strings.Mid(body, j + 1, 1)) == 45)
+                                        opn = checked(opn + fw[p]);
+                                }
+
+                            }
+                            else
+                            {
+                                // fw is indexed by character code. Each character adds its fw
+                                // entry to the line total.
+                                opn = checked(opn + fw[p]);
+                            }
+
+                        }
+
+                        // A line whose fw total exceeds 348 is selected and scrolled into view,
+                        // and the check stops at that first line.
+                        if ((opn > 348))
+                        {
+                            tb.SelectionStart = pos - 1;
+                            tb.SelectionLength = i - pos;
+                            tb.ScrollToCaret();
+                            return;
+                        }
+
+                    }
+
+                    pos = checked(i + 2);
+                }
+            }
+
+            bv.Text = "Szövegellenőrzés Ok";
+            bv.BackColor = Color.LightGreen;
+            // text_ver makes the next tb_loc reset the button text and colour, so any edit clears
+            // the "Ok" state.
+            text_ver = true;
+        }
+
+        private void bv_sch(string text)
+        {
+            int pos;
+            pos = Strings.InStr(1, tb.Text, text, CompareMethod.Binary);
+            if ((pos == 0))
+            {
+                return;
+            }
+
+            tb.SelectionStart = checked(pos - 1);
+            tb.SelectionLength = Strings.Len(text);
+            tb.ScrollToCaret();
+        }
+
+        private void stcom_DropDownItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+
+            string ncom = e.ClickedItem.Text;
+            // Port names such as "COM3" are parsed from the 4th character on, which gives 3.
+            My.MySettingsProperty.Settings.comport = (int)Math.Round(Conversion.Val(Strings.Mid(ncom, 4)));
+            ser_open();
+        }
+
+        private void stcom_DropDownOpening(object sender, EventArgs e)
+        {
+
+            stcom.DropDownItems.Clear();
+            foreach (string scom in SerialPort.GetPortNames())
+            {
+                stcom.DropDownItems.Add(scom);
+            }
+
+        }
+
+        /// <summary>
+        /// Checksum of ser_wr[s..s+l-1]: the one's complement of the low byte of the sum. For bytes
+        /// 1 and 2 the sum is 3, which gives 0xFC. It overwrites the fields ser_j and ser_k.
+        /// </summary>
+        public byte ser_crc(int s, int l)
+        {
+            byte result = 0;
+
+            ser_k = 0;
+            for (ser_j = s; ser_j <= s + l - 1; ser_j++)
+            {
+                ser_k = ser_k + ser_wr[ser_j];
+            }
+
+            result = (byte)(~ser_k & 0xFF);
+            return result;
+        }
+
+        /// <summary>
+        /// Returns true on mismatch. Mode 0 compares the echoed byte ser_wr[3] with ser_rd[0]. Mode
+        /// 1 also checks a checksum over ser_rd[1..l] against ser_rd[l+1]. Mode 2 also compares
+        /// ser_wr[l] with ser_rd[1]. Any other mode counts as a mismatch.
+        /// </summary>
+        public bool ser_verify(int f, int l)
+        {
+
+            bool result = false;
+            switch (f)
+            {
+                case 0:
+                    if ((ser_wr[3] != ser_rd[0]))
+                        result = true;
+                    break;
+                case 1:
+                    if ((ser_wr[3] != ser_rd[0]))
+                    {
+                        result = true;
+                        break;
+                    }
+
+                    ser_k = 0;
+                    for (ser_i = 1; ser_i <= l; ser_i++)
+                    {
+                        ser_k = ser_k + ser_rd[ser_i];
+                    }
+
+                    // Uses the same one's-complement rule as ser_crc, applied to received bytes.
+                    ser_k = ~ser_k & 0xFF;
+                    if ((ser_k != ser_rd[ser_i]))
+                        result = true;
+                    break;
+                case 2:
+                    if ((ser_wr[3] != ser_rd[0] | ser_wr[l] != ser_rd[1]))
+                        result = true;
+                    break;
+                default:
+                    result = true;
+                    break;
+            }
+
+            return result;
+        }
+
+        private void download_time()
+        {
+
+            if ((Strings.Len(ser_a) > 0))
+                downloadlabel.Text = Strings.Trim(ser_a) + "," + Conversion.Hex(ser_prg_ct);
+        }
+
+        private void pd_PrintPage(object sender, PrintPageEventArgs e)
+        {
+
+            // The rectangle is in millimetres because PageUnit is set to Millimeter before
+            // drawing. Text outside it is not printed, and no further page is requested.
+            Rectangle m_rc = new Rectangle(10, 10, 190, 270);
+            StringFormat strFormat = new StringFormat();
+            strFormat.Trimming = StringTrimming.Word;
+            e.Graphics.PageUnit = GraphicsUnit.Millimeter;
+            e.Graphics.DrawString(tb.Text, tb.Font, Brushes.Black, m_rc, strFormat);
+        }
+
+        private void PrintToolStripButton_Click(object sender, EventArgs e)
+        {
+
+            pd.Print();
+        }
+
+        private void PrintPreviewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            PrintPreviewDialog dlg;
+            dlg = new PrintPreviewDialog();
+            dlg.Document = pd;
+            dlg.PrintPreviewControl.Zoom = 1;
+            dlg.Show();
+        }
+
+        private void PrintToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            PrintDialog dlg;
+            dlg = new PrintDialog();
+            if ((dlg.ShowDialog() == DialogResult.OK))
+                pd.Print();
+        }
+
+        private void CesuraXToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            tb.Paste("cesura,");
+            // Moves the caret back one character, so it sits before the separator just inserted.
+            tb.SelectionStart = checked(tb.SelectionStart - 1);
+        }
+
+        private void PreToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            tb.Paste("pre;");
+        }
+
+        private void PostToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            tb.Paste("post;");
+        }
+
+        private void AerToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            tb.Paste("aer;");
+            tb.SelectionStart = checked(tb.SelectionStart - 1);
+        }
+
+        private void RepToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            tb.Paste("rep;");
+            tb.SelectionStart = checked(tb.SelectionStart - 1);
+        }
+
+        private void RepfineToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            tb.Paste("repfine;");
+        }
+
+        private void SzótagolásToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            // The list is shown when the item is checked or indeterminate.
+            szolista.Visible = (uint)(SzótagolásToolStripMenuItem.CheckState) > 0U;
+        }
+
+        private void wb_Click(object sender, EventArgs e)
+        {
+            string batch;
+            string w;
+            int text_pos;
+            int text_end;
+
+            string w2;
+            int i;
+            string new_word, out_str;
+            string w1;
+
+            out_str = "";
+            new_word = "";
+            w1 = "";
+            w = "";
+            w2 = "";
+
+            // text_pos lands on the '\r' before ".text". The +2 below moves it to the '.', and +7
+            // from there skips ".text\r\n".
+            text_pos = Strings.InStr(1, tb.Text, "\r\n.text", CompareMethod.Binary);
+            if ((text_pos == 0))
+                Interaction.MsgBox("Nincs versszöveg!", MsgBoxStyle.Exclamation, null);
+            else
+            {
+                text_pos = checked(text_pos + 2);
+                text_end = Strings.InStr(text_pos + 8, tb.Text, "\r\n.", CompareMethod.Binary);
+                if ((text_end == 0))
+                    text_end = Strings.Len(tb.Text);
+                batch = Strings.Mid(tb.Text, text_pos + 7, text_end - (text_pos + 6) + 1);
+                if ((Strings.Len(batch) == 0))
+                    Interaction.MsgBox("Nincs versszöveg!", MsgBoxStyle.Exclamation, null);
+                else
+                {
+                    w1 = "";
+                    // " / " inside a verse is treated as a line break.
+                    batch = batch.Replace(" / ", "\r\n");
+                    batch = batch.Replace("\t", " ");
+                    w = batch.Replace("\r\n", "\n");
+                    this.lines = w.Split('\n');
+                    if ((this.lines.Length == 0))
+                    {
+                        return;
+                    }
+
+                    for (int size = 0; size <= Information.UBound(this.lines); size++)
+                    {
+                        new_word = "";
+                        if ((this.lines[size].Length > 0))
+                            new_word = Strings.Left(this.lines[size], 1);
+                        this.words = this.lines[size].Split(' ');
+                        // Lines starting with '#' are skipped and do not appear in the rebuilt
+                        // text.
+                        if (this.words.Length > 0 & ((new_word ?? "") != ("#" ?? "")))
+                        {
+                            for (i = 0; i <= Information.UBound(this.words); i++)
+                            {
+                                if ((((this.words[i] ?? "") != ("" ?? "")) == true))
+                                {
+                                    new_word = "";
+                                    // Trailing punctuation is detached so the word can be looked
+                                    // up, then re-added after the hyphenated form.
+                                    if ((Strings.InStr(1, ",;?.:!", Strings.Right(this.words[i], 1), CompareMethod.Binary) != 0))
+                                    {
+                                        new_word = Strings.Right(this.words[i], 1);
+                                        this.words[i] = Strings.Left(this.words[i], Strings.Len(this.words[i]) - 1);
+                                    }
+
+                                    w2 = this.words[i];
+                                    w = Strings.Left(w2, 1);
+                                    w2 = Strings.LCase(w2);
+                                    int j;
+                                    int last = checked(szolista.Items.Count - 1);
+                                    for (j = 0; j <= last; j++)
+                                    {
+
+                                        // List entries have the form "word:hy-phen". A match needs
+                                        // the lowercased word followed directly by ':'.
+                                        if ((((w2 + ":" ?? "") == (Strings.Left(Conversions.ToString(szolista.Items[j]), Strings.Len(w2) + 1) ?? "")) == true))
+                                        {
+                                            out_str = Strings.Mid(Conversions.ToString(szolista.Items[j]), Strings.Len(w2) + 2);
+                                            break;
+                                        }
+
+                                    }
+
+                                    // j equals Count only when the loop ran to the end without a
+                                    // match, so the rule-based hyphenation is used instead.
+                                    if ((j == szolista.Items.Count))
+                                        out_str = wbr(w2);
+                                    // Restores the original first letter, which keeps
+                                    // capitalisation lost by the lowercase lookup.
+                                    if ((((Strings.Left(out_str, 1) ?? "") == (w ?? "")) == false))
+                                        out_str = w + Strings.Mid(out_str, 2);
+                                    if ((i == Information.UBound(this.words)))
+                                        new_word = new_word + "\r\n";
+                                    else
+                                    {
+                                        new_word = new_word + " ";
+                                    }
+
+                                    // A line made of a single token starting with '/' becomes "N.
+                                    // " with no line break after it.
+                                    if (this.words.Length == 1 & ((Strings.Left(this.words[0], 1) ?? "") == ("/" ?? "")))
+                                    {
+                                        out_str = Strings.Mid(this.words[0], 2) + ". ";
+                                        new_word = "";
+                                    }
+
+                                    w1 = w1 + out_str + new_word;
+
+                                }
+                            }
+                        }
+                    }
+
+                    // The old text section is cut out and the rebuilt one is appended at the very
+                    // end. Any sections that followed ".text" now come before it.
+                    tb.Text = Strings.Left(tb.Text, text_pos - 1) + Strings.Mid(tb.Text, text_end + 2);
+                    tb.Text = tb.Text + ".text\r\n" + w1;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Counts the Hungarian vowels in word, including accented ones.
+        /// </summary>
+        private int mh1(string word)
+        {
+            int count;
+            int i;
+
+            count = 0;
+            int len = Strings.Len(word);
+
+            for (i = 1; i <= len; i++)
+            {
+
+                if ((Strings.InStr(1, "aáeéiíoóöőuúüű", Strings.Mid(word, i, 1), CompareMethod.Binary) > 0))
+                    count = checked(count + 1);
+            }
+
+            return count;
+        }
+
+        private string wbr(object word)
+        {
+            int pc;
+            string head, prefix;
+            int j;
+            // Each entry is: a prefix length digit, the prefix, ':', and the prefix's hyphenated
+            // form, followed by ','. The length is a single digit, so prefixes longer than 9
+            // characters cannot be listed.
+            string cs = "2be:be,2ki:ki,3leg:leg,2le:le,3fel:fel,3föl:föl,3meg:meg,2el:el,2át:át,2rá:rá,3ide:i-de,3oda:o-da,4szét:szét,5össze:ös-sze,6vissza:vis-sza,";
+            prefix = "";
+            int u = 1;
+            while (true)
+            {
+                pc = Strings.InStr(u, cs, ",", CompareMethod.Binary);
+                if ((pc == 0))
+                {
+                    break;
+                }
+
+                j = (int)Math.Round(Conversion.Val(Strings.Mid(cs, u, 1)));
+                head = Strings.Mid(cs, u + 1, j);
+                if ((((head ?? "") == (Strings.Left(Conversions.ToString(word), j) ?? "")) == true))
+                {
+                    // The prefix is not split off when the next letter is 'y'.
+                    if ((((Strings.Mid(Conversions.ToString(word), j + 1, 1) ?? "") == ("y" ?? "")) == false))
+                    {
+                        u = u + j + 2;
+                        prefix = Strings.Mid(cs, u, pc - u);
+                        word = Strings.Mid(Conversions.ToString(word), j + 1);
+                        break;
+                    }
+
+                }
+
+                u = pc + 1;
+            }
+
+            if ((Strings.Len(RuntimeHelpers.GetObjectValue(word)) > 0))
+            {
+                // A hyphen follows the prefix only if the rest of the word still has a vowel.
+                if ((Strings.Len(prefix) > 0 & mh1(Conversions.ToString(word)) > 0))
+                    prefix = prefix + "-";
+                pc = 0;
+                u = 1;
+                while (u <= Strings.Len(RuntimeHelpers.GetObjectValue(word)))
+                {
+                    if ((Strings.InStr(1, "aáeéiíoóöőuúüű", Strings.Mid(Conversions.ToString(word), u, 1), CompareMethod.Binary) > 0))
+                    {
+                        pc = checked(pc + 1);
+                        if ((pc > 1))
+                        {
+                            // Two adjacent vowels are split between them.
+                            if ((Strings.InStr(1, "aáeéiíoóöőuúüű", Strings.Mid(Conversions.ToString(word), u - 1, 1), CompareMethod.Binary) > 0))
+                                word = Strings.Left(Conversions.ToString(word), u - 1) + "-" + Strings.Mid(Conversions.ToString(word), u);
+                            else
+                            {
+                                // Otherwise the split goes before the last consonant. It moves one
+                                // further left for a 'y' before the vowel and for each "sz", "zs"
+                                // or "cs" pair. For example, "alma" becomes "al-ma".
+                                j = 1;
+                                if ((((Strings.Mid(Conversions.ToString(word), u - j, 1) ?? "") == ("y" ?? "")) == true))
+                                    j = checked(j + 1);
+                                if ((((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) ?? "") == ("sz" ?? "")) == true))
+                                    j = checked(j + 1);
+                                if ((((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) ?? "") == ("zs" ?? "")) == true))
+                                    j = checked(j + 1);
+                                if ((((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) ?? "") == ("cs" ?? "")) == true))
+                                    j = checked(j + 1);
+                                word = Strings.Left(Conversions.ToString(word), u - j - 1) + "-" + Strings.Mid(Conversions.ToString(word), u - j);
+                            }
+
+                            // Skips over the inserted hyphen, so the vowel just processed is not
+                            // visited again.
+                            u = checked(u + 1);
+                        }
+
+                    }
+
+                    u = checked(u + 1);
+                }
+            }
+
+            return Conversions.ToString(Operators.AddObject(prefix, word));
+        }
+
+        private void szolista_DoubleClick(object sender, EventArgs e)
+        {
+
+            if (szolista.SelectedIndex >= 0 && (Interaction.MsgBox(Operators.AddObject("Törlöd a következő bejegyzést:", szolista.SelectedItem), MsgBoxStyle.YesNo | MsgBoxStyle.Critical | MsgBoxStyle.Question, null) == MsgBoxResult.Yes))
+                szolista.Items.RemoveAt(szolista.SelectedIndex);
+        }
+
+        private void SzólistaFeltöltésToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            int j;
+            if ((Interaction.MsgBox("A beírt szöveget átírja a szó listába?", MsgBoxStyle.YesNo | MsgBoxStyle.Information, null) == MsgBoxResult.Yes))
+            {
+                // Replaces the whole list with the comma-separated items in the editor. Empty
+                // items are dropped.
+                this.words = tb.Text.Split(',');
+                szolista.Items.Clear();
+                int last = Information.UBound(this.words);
+                for (j = 0; j <= last; j++)
+                {
+
+                    if ((((this.words[j] ?? "") != ("" ?? "")) == true))
+                        szolista.Items.Add(this.words[j]);
+                }
+
+            }
+        }
+
+        private void SzólistaKiírásToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            string list = "";
+            if ((szolista.Items.Count == 0))
+            {
+            }
+            else
+            {
+                int l;
+                int last = szolista.Items.Count - 1;
+                for (l = 0; l <= last; l++)
+                {
+
+                    list = Conversions.ToString(Operators.AddObject(list, szolista.Items[l]));
+                    if ((l < szolista.Items.Count - 1))
+                    {
+                        list = list + ",";
+                    }
+
+                }
+
+                // Overwrites the editor text with the list. An empty list leaves the text
+                // unchanged.
+                tb.Text = list;
+            }
+
+        }
+
+        private void newword_Click(object sender, EventArgs e)
+        {
+
+            string word;
+            word = tb.SelectedText;
+            if (((word ?? "") == ("" ?? "")) == true)
+            {
+            }
+            else
+            {
+                word = word + ":";
+                // The prompt is prefilled with "word:" so only the hyphenated form needs typing.
+                // Cancel returns an empty string, and nothing is added.
+                word = Interaction.InputBox("Ird be a szót elválasztással.", "Szótagolás", word);
+                if (((word ?? "") == ("" ?? "")) == true)
+                {
+                    return;
+                }
+
+                szolista.Items.Add(word);
+            }
+        }
+
+    }
+}
