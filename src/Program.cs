@@ -1,0 +1,16 @@
+namespace zsolt
+{
+    using System;
+    using System.Windows.Forms;
+
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.Run(new zsolt());
+            My.MySettingsProperty.Settings.Save();
+        }
+    }
+}
