@@ -5,8 +5,10 @@ namespace zsolt
     using System;
     using System.Drawing;
     using System.Drawing.Printing;
+    using System.IO;
     using System.IO.Ports;
     using System.Runtime.CompilerServices;
+    using System.Text;
     using System.Windows.Forms;
 
     public partial class zsolt
@@ -38,6 +40,11 @@ namespace zsolt
        long play_test;
        bool text_ver;
        int tb_last_pos;
+       int ser_n;
+       int ser_len;
+       int ser_try;
+       int play_tempo = -1;
+       string[] ser_hex;
 
        byte[] fw;
        string[] words;
@@ -221,6 +228,53 @@ namespace zsolt
             {
                 My.MySettingsProperty.Settings.file = dialog.FileName;
                 koral_open(My.MySettingsProperty.Settings.file);
+            }
+
+        }
+
+        private void koral_open(string file)
+        {
+
+            try
+            {
+                tb.Text = File.ReadAllText(file, Encoding.UTF8);
+            }
+            catch (Exception)
+            {
+                Interaction.MsgBox("A file nem nyitható meg: " + file, MsgBoxStyle.Exclamation, null);
+                return;
+            }
+
+            tb.SelectionStart = 0;
+            tb.SelectionLength = 0;
+            tb.Modified = false;
+            this.Text = "Koral:" + file;
+        }
+
+        private void SaveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            if ((((My.MySettingsProperty.Settings.file ?? "") == ("" ?? "")) == true))
+                SaveAsToolStripMenuItem_Click(sender, e);
+            else
+            {
+                File.WriteAllText(My.MySettingsProperty.Settings.file, tb.Text, Encoding.UTF8);
+                tb.Modified = false;
+            }
+
+        }
+
+        private void SaveAsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            SaveFileDialog dialog;
+            dialog = new SaveFileDialog();
+            dialog.Filter = "Text Files (*.txt)|*.txt|All Files (*.*)|*.*";
+            if ((dialog.ShowDialog(this) == DialogResult.OK))
+            {
+                My.MySettingsProperty.Settings.file = dialog.FileName;
+                SaveToolStripMenuItem_Click(sender, e);
+                this.Text = "Koral:" + dialog.FileName;
             }
 
         }
@@ -917,6 +971,294 @@ namespace zsolt
 
         }
 
+        private void ser_open()
+        {
+
+            if ((sp.IsOpen))
+                sp.Close();
+            sp.PortName = "COM" + My.MySettingsProperty.Settings.comport;
+            stcom.Text = sp.PortName;
+            ser_id = "";
+            sl.Text = "instr";
+            ser_st = 0;
+            try
+            {
+                sp.Open();
+            }
+            catch (Exception)
+            {
+            }
+
+        }
+
+        private void sp_DataReceived(object sender, SerialDataReceivedEventArgs e)
+        {
+
+            lock (ser_rd)
+            {
+                while (sp.IsOpen && sp.BytesToRead > 0 && ser_n < ser_rd.Length)
+                    ser_n = ser_n + sp.Read(ser_rd, ser_n, ser_rd.Length - ser_n);
+            }
+
+        }
+
+        /// <summary>
+        /// One request to the device at a time, in the layout that stubs/device describes. ser_st
+        /// is 1 while a reply is awaited, for at most ser_time ticks; a request that fails is sent
+        /// three times in all.
+        /// </summary>
+        private void tmr_Tick(object sender, EventArgs e)
+        {
+
+            if ((sp.IsOpen == false))
+                return;
+            if ((ser_st == 0))
+            {
+                ser_next();
+                return;
+            }
+
+            // Mono never raises DataReceived, so the waiting bytes are collected here too.
+            sp_DataReceived(sp, null);
+            int len = 2;
+            int mode = 2;
+            int l = ser_len - 1;
+            if ((ser_wr[3] == 'I'))
+            {
+                len = ser_rd[1] + 3;
+                mode = 1;
+                l = ser_rd[1] + 1;
+            }
+
+            if ((ser_wr[3] == 'Q'))
+            {
+                len = 5;
+                mode = 1;
+                l = 3;
+            }
+
+            if ((ser_n < len))
+            {
+                ser_time = ser_time - 1;
+                if ((ser_time > 0))
+                    return;
+            }
+            else if ((ser_verify(mode, l) == false))
+            {
+                ser_st = 0;
+                ser_done();
+                return;
+            }
+
+            ser_try = ser_try + 1;
+            if ((ser_try < 3))
+            {
+                ser_write();
+                return;
+            }
+
+            ser_st = 0;
+            ser_fail();
+        }
+
+        /// <summary>
+        /// Chooses the next request: stop, program record, song block, play or tempo, play
+        /// position, and when there is nothing else, the identity once a second.
+        /// </summary>
+        private void ser_next()
+        {
+
+            int k;
+            if ((koral_play == false & play_tempo >= 0))
+                ser_send((byte)'S', 0);
+            else if ((ser_prg_en))
+            {
+                string line = Strings.Trim(ser_hex[ser_prg_ct]);
+                ser_a = Strings.Mid(line, 4, 4);
+                int last = (Strings.Len(line) - 1) / 2;
+                for (k = 0; k < last; k++)
+                {
+                    ser_wr[4 + k] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(line, 2 + 2 * k, 2)));
+                }
+
+                ser_send((byte)'H', last);
+            }
+            else if ((koral_download))
+            {
+                int n = Math.Min(koral_length - koral_addr, 64);
+                if ((n <= 0))
+                {
+                    ser_wr[4] = (byte)(koral_length & 0xFF);
+                    ser_wr[5] = (byte)(koral_length >> 8);
+                    ser_send((byte)'E', 2);
+                    return;
+                }
+
+                string text = tb.Text;
+                ser_wr[4] = (byte)(koral_addr & 0xFF);
+                ser_wr[5] = (byte)(koral_addr >> 8);
+                for (k = 0; k < n; k++)
+                {
+                    // The device takes each character as its code in the display's code page, the
+                    // same code by which fw gives its width.
+                    ser_wr[6 + k] = (byte)Strings.Asc(Strings.Mid(text, koral_addr + k + 1, 1));
+                }
+
+                ser_send((byte)'W', n + 2);
+            }
+            else if ((koral_play & play_tempo != koral_tempo))
+            {
+                ser_wr[4] = (byte)(koral_tempo & 0xFF);
+                ser_wr[5] = (byte)(koral_tempo >> 8);
+                ser_send((byte)'P', 2);
+            }
+            else if ((koral_play))
+                ser_send((byte)'Q', 0);
+            else if ((ser_time > 0))
+                ser_time = ser_time - 1;
+            else
+            {
+                ser_send((byte)'I', 0);
+            }
+
+        }
+
+        private void ser_send(byte command, int n)
+        {
+
+            ser_wr[0] = 0x5A;
+            ser_wr[1] = (byte)(n & 0xFF);
+            ser_wr[2] = (byte)(n >> 8);
+            ser_wr[3] = command;
+            ser_wr[n + 4] = ser_crc(1, n + 3);
+            ser_len = n + 5;
+            ser_try = 0;
+            ser_write();
+        }
+
+        private void ser_write()
+        {
+
+            lock (ser_rd)
+            {
+                ser_n = 0;
+            }
+
+            ser_time = 50;
+            ser_st = 1;
+            try
+            {
+                sp.DiscardInBuffer();
+                sp.Write(ser_wr, 0, ser_len);
+            }
+            catch (Exception)
+            {
+                // Left to the timeout, as a device that does not answer.
+            }
+
+        }
+
+        /// <summary>
+        /// Takes a good reply to the request in ser_wr.
+        /// </summary>
+        private void ser_done()
+        {
+
+            int k;
+            switch (ser_wr[3])
+            {
+                case (byte)'I':
+                    ser_id = "";
+                    for (k = 2; k <= ser_rd[1] + 1; k++)
+                    {
+                        ser_id = ser_id + Conversions.ToString(Strings.Chr(ser_rd[k]));
+                    }
+
+                    sl.Text = ser_id;
+                    ser_time = 100;
+                    break;
+                case (byte)'W':
+                    koral_addr = koral_addr + ser_len - 7;
+                    koral_bar.Value = koral_addr * koral_bar.Maximum / koral_length;
+                    break;
+                case (byte)'E':
+                    koral_download = false;
+                    koral_bar.Value = koral_bar.Maximum;
+                    tsb1.Enabled = true;
+                    if ((My.MySettingsProperty.Settings.autostart))
+                        koral_play_cl();
+                    break;
+                case (byte)'P':
+                    play_tempo = ser_wr[4] + ser_wr[5] * 256;
+                    break;
+                case (byte)'S':
+                    play_tempo = -1;
+                    break;
+                case (byte)'Q':
+                    play_addr = ser_rd[1] + ser_rd[2] * 256;
+                    play_flag = ser_rd[3];
+                    if ((play_addr != pre_play_addr))
+                    {
+                        lab1.Text = "Play" + Conversion.Str(play_addr);
+                        pre_play_addr = play_addr;
+                    }
+
+                    if ((play_flag == 1))
+                    {
+                        koral_play_end = true;
+                        koral_play = false;
+                        play_tempo = -1;
+                        lab1.Text = "Play end";
+                    }
+
+                    break;
+                case (byte)'H':
+                    ser_prg_ct = ser_prg_ct + 1;
+                    download_time();
+                    if ((ser_prg_ct > Information.UBound(ser_hex)))
+                    {
+                        ser_prg_en = false;
+                        Interaction.MsgBox("A program letöltése befejeződött.", MsgBoxStyle.Information, null);
+                    }
+
+                    break;
+            }
+
+        }
+
+        /// <summary>
+        /// The request in ser_wr got no good reply in three tries.
+        /// </summary>
+        private void ser_fail()
+        {
+
+            switch (ser_wr[3])
+            {
+                case (byte)'I':
+                    ser_id = "";
+                    sl.Text = "instr";
+                    ser_time = 100;
+                    break;
+                case (byte)'W':
+                case (byte)'E':
+                    koral_download = false;
+                    tsb1.Enabled = true;
+                    Interaction.MsgBox("A korál letöltése nem sikerült, a készülék nem válaszol jól.", MsgBoxStyle.Exclamation, null);
+                    break;
+                case (byte)'H':
+                    ser_prg_en = false;
+                    ser_err = true;
+                    Interaction.MsgBox("A program letöltése megszakadt a(z)" + Conversion.Str(ser_prg_ct + 1) + ". sornál: " + ser_hex[ser_prg_ct], MsgBoxStyle.Exclamation, null);
+                    break;
+                default:
+                    koral_play = false;
+                    play_tempo = -1;
+                    Interaction.MsgBox("Nincs kapcsolat a készülékkel", MsgBoxStyle.OkOnly, null);
+                    break;
+            }
+
+        }
+
         /// <summary>
         /// Checksum of ser_wr[s..s+l-1]: the one's complement of the low byte of the sum. For bytes
         /// 1 and 2 the sum is 3, which gives 0xFC. It overwrites the fields ser_j and ser_k.
@@ -985,6 +1327,28 @@ namespace zsolt
 
             if ((Strings.Len(ser_a) > 0))
                 downloadlabel.Text = Strings.Trim(ser_a) + "," + Conversion.Hex(ser_prg_ct);
+        }
+
+        private void ProgramLetöltéseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            if (((sl.Text ?? "") == ("instr" ?? "")) | sp.IsOpen == false)
+                Interaction.MsgBox("Nincs kapcsolat a készülékkel", MsgBoxStyle.OkOnly, null);
+            else
+            {
+                OpenFileDialog dialog;
+                dialog = new OpenFileDialog();
+                dialog.Filter = "Intel HEX (*.hex)|*.hex|All Files (*.*)|*.*";
+                if ((dialog.ShowDialog(this) == DialogResult.OK))
+                {
+                    ser_hex = File.ReadAllText(dialog.FileName).Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                    ser_prg_ct = 0;
+                    ser_err = false;
+                    koral_play = false;
+                    ser_prg_en = ser_hex.Length > 0;
+                }
+            }
+
         }
 
         private void pd_PrintPage(object sender, PrintPageEventArgs e)
