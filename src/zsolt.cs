@@ -120,7 +120,10 @@ namespace zsolt
             if ((tb.Modified))
             {
                 if ((Interaction.MsgBox("A módosításokat nem mentette el. Valóban kilép?", MsgBoxStyle.YesNo, null) == MsgBoxResult.No))
+                {
                     e.Cancel = true;
+                    return;
+                }
             }
 
             My.MySettingsProperty.Settings.win_size = Size;
@@ -843,7 +846,7 @@ namespace zsolt
                 }
 
                 // Text left after the last ';' means the final chord has no terminator.
-                if ((pos < Strings.Len(body)))
+                if ((pos <= Strings.Len(body)))
                 {
                     Interaction.MsgBox("Az utolsó akkordot nem zárta le!", MsgBoxStyle.OkOnly, null);
                     return;
