@@ -999,8 +999,15 @@ namespace zsolt
 
             lock (ser_rd)
             {
-                while (sp.IsOpen && sp.BytesToRead > 0 && ser_n < ser_rd.Length)
-                    ser_n = ser_n + sp.Read(ser_rd, ser_n, ser_rd.Length - ser_n);
+                try
+                {
+                    while (sp.IsOpen && sp.BytesToRead > 0 && ser_n < ser_rd.Length)
+                        ser_n = ser_n + sp.Read(ser_rd, ser_n, ser_rd.Length - ser_n);
+                }
+                catch (Exception)
+                {
+                    // A port that has gone is left to the timeout, as a device that does not answer.
+                }
             }
 
         }

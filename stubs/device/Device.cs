@@ -39,14 +39,16 @@ namespace zsolt.Device
         static readonly List<int> chords = new List<int>();
         static readonly List<double> beats = new List<double>();
         static readonly List<string> names = new List<string>();
-        static Stream port;
+        static Stream input, output;
         static int tempo, chord;
         static bool playing, end;
         static DateTime next;
 
         static void Main(string[] args)
         {
-            port = new FileStream(args[0], FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            // Two streams: one FileStream that both reads and writes would send its read-ahead back.
+            input = new FileStream(args[0], FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+            output = new FileStream(args[0], FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
             new Thread(Play) { IsBackground = true }.Start();
             Console.WriteLine("device ready on " + args[0]);
             while (true)
@@ -68,7 +70,7 @@ namespace zsolt.Device
 
         static int Next()
         {
-            int b = port.ReadByte();
+            int b = input.ReadByte();
             if (b < 0)
                 Environment.Exit(0);
             return b;
@@ -148,8 +150,8 @@ namespace zsolt.Device
 
         static void Send(byte[] reply)
         {
-            port.Write(reply, 0, reply.Length);
-            port.Flush();
+            output.Write(reply, 0, reply.Length);
+            output.Flush();
         }
 
         /// <summary>

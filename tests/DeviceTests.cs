@@ -1,0 +1,93 @@
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace zsolt.Tests
+{
+    /// <summary>The jobs on the device: song download, playback, firmware download.</summary>
+    public class DeviceTests : FormTest
+    {
+        const string Song = ".koral\r\nc4;d4,e8;(szünet x)f2.;g4;\r\n.text\r\nŐszi éjben ül á rózsa, ű ő\r\n";
+
+        /// <summary>Starts the form on COM1, where the peer's link is, and waits for its identity.</summary>
+        zsolt Connected()
+        {
+            Settings.comport = 1;
+            var form = Start();
+            Assert.True(Until(() => form.sl.Text == "Zsolt stand-in 1.0"));
+            return form;
+        }
+
+        [Fact]
+        public void A_song_with_Hungarian_letters_arrives_byte_for_byte()
+        {
+            using (var peer = new Peer())
+            {
+                var form = Connected();
+                form.tb.Text = Song;
+                form.tsb1.PerformClick();
+
+                Assert.True(peer.Has("song end"));
+                Assert.Contains("song of " + Song.Length + " bytes:\n" + Song.Replace("\r\n", "\n") + "\nsong end", peer.Text);
+                Assert.True(Until(() => form.tsb1.Enabled));
+                Assert.Equal(128, form.koral_bar.Value);
+            }
+        }
+
+        [Fact]
+        public void A_device_that_stops_answering_ends_the_download_with_a_message()
+        {
+            var peer = new Peer();
+            var form = Connected();
+            form.tb.Text = string.Concat(System.Linq.Enumerable.Repeat(Song, 80));
+            form.tsb1.PerformClick();
+            Assert.True(Until(() => form.koral_bar.Value > 0));
+            peer.Dispose();
+
+            using (var boxes = new Boxes())
+            {
+                Assert.True(Until(() => boxes.Seen.Count > 0));
+                Assert.Equal("A korál letöltése nem sikerült, a készülék nem válaszol jól.", boxes.Seen[0]);
+            }
+
+            Assert.True(form.tsb1.Enabled);
+            Assert.InRange(form.koral_bar.Value, 1, 127);
+        }
+
+        [Fact]
+        public void Requests_are_summed_and_replies_checked_in_each_mode()
+        {
+            var form = Start();
+            var wr = (byte[])typeof(zsolt).GetField("ser_wr", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            var rd = (byte[])typeof(zsolt).GetField("ser_rd", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            wr[1] = 1;
+            wr[2] = 2;
+            Assert.Equal(0xFC, form.ser_crc(1, 2));
+            wr[1] = 0xFF;
+            wr[2] = 3;
+            Assert.Equal(0xFD, form.ser_crc(1, 2));
+
+            wr[3] = (byte)'W';
+            rd[0] = (byte)'W';
+            Assert.False(form.ser_verify(0, 0));
+            rd[0] = (byte)'Q';
+            Assert.True(form.ser_verify(0, 0));
+
+            wr[3] = (byte)'Q';
+            rd[1] = 5;
+            rd[2] = 250;
+            rd[3] = 0;
+            Assert.False(form.ser_verify(1, 2));
+            rd[3] = 1;
+            Assert.True(form.ser_verify(1, 2));
+
+            wr[4] = 0x33;
+            rd[1] = 0x33;
+            Assert.False(form.ser_verify(2, 4));
+            rd[1] = 0x34;
+            Assert.True(form.ser_verify(2, 4));
+            Assert.True(form.ser_verify(3, 4));
+        }
+    }
+}
