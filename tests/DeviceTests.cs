@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -32,6 +33,55 @@ namespace zsolt.Tests
                 Assert.Contains("song of " + Song.Length + " bytes:\n" + Song.Replace("\r\n", "\n") + "\nsong end", peer.Text);
                 Assert.True(Until(() => form.tsb1.Enabled));
                 Assert.Equal(128, form.koral_bar.Value);
+            }
+        }
+
+        /// <summary>Downloads the song as Korál letöltése does and waits for its end.</summary>
+        zsolt Downloaded(Peer peer, string song)
+        {
+            var form = Connected();
+            form.tb.Text = song;
+            form.KorálLetöltéseToolStripMenuItem.PerformClick();
+            Assert.True(peer.Has("song end"));
+            Assert.True(Until(() => form.tsb1.Enabled));
+            return form;
+        }
+
+        [Fact]
+        public void Start_plays_the_song_showing_each_chord_and_its_end()
+        {
+            using (var peer = new Peer())
+            {
+                var form = Downloaded(peer, ".koral\r\nc16;d16;(x)e16;\r\n.text\r\n");
+                form.tmpc.SelectedIndex = 5;
+                var shown = new System.Collections.Generic.List<string>();
+                form.tsb2.PerformClick();
+                Assert.True(Until(() => { shown.Add(form.lab1.Text); return form.lab1.Text == "Play end"; }));
+
+                Assert.Contains("play at tempo 60", peer.Text);
+                Assert.Contains("chord 3 at 19: e16", peer.Text);
+                Assert.Contains("song ended", peer.Text);
+                Assert.Equal(new[] { "Play null", "Play 8", "Play 12", "Play 19", "Play end" }, shown.Distinct());
+            }
+        }
+
+        [Fact]
+        public void A_tempo_change_reaches_the_playing_device_and_stop_halts_it()
+        {
+            using (var peer = new Peer())
+            {
+                var form = Downloaded(peer, ".koral\r\nc4;d4;e4;\r\n");
+                form.tmpc.SelectedIndex = 5;
+                form.tsb2.PerformClick();
+                Assert.True(peer.Has("chord 1 at 8"));
+                form.tmpc.SelectedIndex = 2;
+                Assert.True(peer.Has("tempo 30"));
+                form.tsb2.PerformClick();
+                Assert.True(peer.Has("stop"));
+
+                Pump(2500);
+                Assert.DoesNotContain("chord 3", peer.Text);
+                Assert.DoesNotContain("song ended", peer.Text);
             }
         }
 
