@@ -86,6 +86,46 @@ namespace zsolt.Tests
         }
 
         [Fact]
+        public void Program_records_end_in_the_device_image_at_their_addresses()
+        {
+            using (var peer = new Peer())
+            {
+                var form = Connected();
+                string hex = TempFile("prg.hex", ":0400000001020304F2\r\n:02001000AABB89\r\n:00000001FF\r\n");
+                using (var boxes = new Boxes(DialogResult.OK, hex))
+                {
+                    form.ProgramLetöltéseToolStripMenuItem.PerformClick();
+                    Assert.True(Until(() => boxes.Seen.Contains("A program letöltése befejeződött.")));
+                }
+
+                Assert.Contains("record of 4 bytes at 0000", peer.Text);
+                Assert.Contains("record of 2 bytes at 0010", peer.Text);
+                Assert.Contains("program image: 6 bytes, checksum 016F", peer.Text);
+                Assert.Equal("0000,3", form.downloadlabel.Text);
+            }
+        }
+
+        [Fact]
+        public void A_corrupt_program_record_stops_the_download_there()
+        {
+            using (var peer = new Peer())
+            {
+                var form = Connected();
+                string hex = TempFile("bad.hex", ":0400000001020304F2\r\n:02001000AABB88\r\n:00000001FF\r\n");
+                using (var boxes = new Boxes(DialogResult.OK, hex))
+                {
+                    form.ProgramLetöltéseToolStripMenuItem.PerformClick();
+                    Assert.True(Until(() => boxes.Seen.Count > 1));
+                    Assert.Equal("A program letöltése megszakadt a(z) 2. sornál: :02001000AABB88", boxes.Seen.Last());
+                }
+
+                Assert.Contains("record refused at 0010", peer.Text);
+                Assert.DoesNotContain("program image", peer.Text);
+                Assert.True((bool)typeof(zsolt).GetField("ser_err", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+            }
+        }
+
+        [Fact]
         public void A_device_that_stops_answering_ends_the_download_with_a_message()
         {
             var peer = new Peer();
