@@ -36,6 +36,26 @@ namespace zsolt.Tests
             }
         }
 
+        [Fact]
+        public void Without_a_link_download_says_so_and_picking_the_port_connects()
+        {
+            using (var peer = new Peer())
+            {
+                var form = Start();
+                Assert.Equal("COM9", form.stcom.Text);
+                using (var boxes = new Boxes())
+                {
+                    form.tsb1.PerformClick();
+                    Assert.Equal("Nincs kapcsolat a készülékkel", boxes.Seen.Single());
+                }
+
+                var item = form.stcom.DropDownItems.Add("COM1");
+                typeof(ToolStripDropDownItem).GetMethod("OnDropDownItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.stcom, new object[] { new ToolStripItemClickedEventArgs(item) });
+                Assert.True(Until(() => form.sl.Text == "Zsolt stand-in 1.0"));
+                Assert.Equal(1, Settings.comport);
+            }
+        }
+
         /// <summary>Downloads the song as Korál letöltése does and waits for its end.</summary>
         zsolt Downloaded(Peer peer, string song)
         {
