@@ -21,18 +21,21 @@ namespace zsolt.Tests
         }
 
         [Fact]
-        public void A_song_with_Hungarian_letters_arrives_byte_for_byte()
+        public void A_song_with_Hungarian_letters_arrives_byte_for_byte_and_starts_when_set_to()
         {
             using (var peer = new Peer())
             {
                 var form = Connected();
                 form.tb.Text = Song;
+                typeof(ToolStripItem).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.tsb1, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) });
+                Assert.Equal("Koral letöltése+", form.tsb1.Text);
                 form.tsb1.PerformClick();
 
                 Assert.True(peer.Has("song end"));
                 Assert.Contains("song of " + Song.Length + " bytes:\n" + Song.Replace("\r\n", "\n") + "\nsong end", peer.Text);
                 Assert.True(Until(() => form.tsb1.Enabled));
                 Assert.Equal(128, form.koral_bar.Value);
+                Assert.True(peer.Has("play at tempo 120"), "autostart");
             }
         }
 
