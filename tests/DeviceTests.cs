@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -27,7 +26,7 @@ namespace zsolt.Tests
             {
                 var form = Connected();
                 form.tb.Text = Song;
-                typeof(ToolStripItem).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.tsb1, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) });
+                Raise(form.tsb1, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
                 Assert.Equal("Koral letöltése+", form.tsb1.Text);
                 form.tsb1.PerformClick();
 
@@ -53,7 +52,7 @@ namespace zsolt.Tests
                 }
 
                 var item = form.stcom.DropDownItems.Add("COM1");
-                typeof(ToolStripDropDownItem).GetMethod("OnDropDownItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.stcom, new object[] { new ToolStripItemClickedEventArgs(item) });
+                Raise(form.stcom, "OnDropDownItemClicked", new ToolStripItemClickedEventArgs(item));
                 Assert.True(Until(() => form.sl.Text == "Zsolt stand-in 1.0"));
                 Assert.Equal(1, Settings.comport);
             }
@@ -144,7 +143,7 @@ namespace zsolt.Tests
 
                 Assert.Contains("record refused at 0010", peer.Text);
                 Assert.DoesNotContain("program image", peer.Text);
-                Assert.True((bool)typeof(zsolt).GetField("ser_err", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                Assert.True((bool)Field(form, "ser_err"));
             }
         }
 
@@ -172,8 +171,8 @@ namespace zsolt.Tests
         public void Requests_are_summed_and_replies_checked_in_each_mode()
         {
             var form = Start();
-            var wr = (byte[])typeof(zsolt).GetField("ser_wr", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-            var rd = (byte[])typeof(zsolt).GetField("ser_rd", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            var wr = (byte[])Field(form, "ser_wr");
+            var rd = (byte[])Field(form, "ser_rd");
             wr[1] = 1;
             wr[2] = 2;
             Assert.Equal(0xFC, form.ser_crc(1, 2));

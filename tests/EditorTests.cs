@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,12 +9,6 @@ namespace zsolt.Tests
     /// <summary>The editor's own jobs: check, hyphenation, word list, inserts, caret, New.</summary>
     public class EditorTests : FormTest
     {
-        /// <summary>Raises a control's event as a mouse does, such as OnClick or OnDoubleClick.</summary>
-        static void Raise(Control control, string method)
-        {
-            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
         [Fact]
         public void Check_of_a_good_song_turns_x_into_sharp_outside_remarks_until_the_next_edit()
         {
@@ -88,10 +81,10 @@ namespace zsolt.Tests
                 form.newword.PerformClick();
             form.szolista.SelectedIndex = 0;
             using (new Boxes(DialogResult.No))
-                Raise(form.szolista, "OnDoubleClick");
+                Raise(form.szolista, "OnDoubleClick", EventArgs.Empty);
             Assert.Equal(3, form.szolista.Items.Count);
             using (new Boxes(DialogResult.Yes))
-                Raise(form.szolista, "OnDoubleClick");
+                Raise(form.szolista, "OnDoubleClick", EventArgs.Empty);
 
             form.SzólistaKiírásToolStripMenuItem.PerformClick();
             Assert.Equal("körte:kör-te,szózat:szó-zat", form.tb.Text);
@@ -113,9 +106,9 @@ namespace zsolt.Tests
 
             form.tb.Text = "c4;d4;";
             form.tb.SelectionStart = 3;
-            Raise(form.tb, "OnClick");
+            Raise(form.tb, "OnClick", EventArgs.Empty);
             form.tb.SelectionStart = 0;
-            Raise(form.tb, "OnDoubleClick");
+            Raise(form.tb, "OnDoubleClick", EventArgs.Empty);
             Assert.Equal("c4;12:d4;", form.tb.Text);
             Assert.Equal(3, form.tb.SelectionStart);
             Assert.True(form.tb.Modified);
@@ -137,7 +130,7 @@ namespace zsolt.Tests
             foreach (var at in new[] { Tuple.Create(2, "-"), Tuple.Create(8, "-"), Tuple.Create(16, " 1, 2"), Tuple.Create(22, " 2, 1"), Tuple.Create(36, "-") })
             {
                 form.tb.SelectionStart = at.Item1;
-                Raise(form.tb, "OnClick");
+                Raise(form.tb, "OnClick", EventArgs.Empty);
                 Assert.Equal("Koral sor,hang:" + at.Item2, form.tbl.Text);
                 Assert.Equal("Char: " + at.Item1, form.stchr.Text);
             }

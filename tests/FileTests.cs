@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -71,9 +70,8 @@ namespace zsolt.Tests
             form.tb.Text = Song;
             form.PrintPreviewToolStripMenuItem.PerformClick();
             var preview = Application.OpenForms.OfType<PrintPreviewDialog>().Single();
-            var pages = typeof(PrintPreviewControl).GetField("page_infos", BindingFlags.NonPublic | BindingFlags.Instance);
-            Assert.True(Until(() => pages.GetValue(preview.PrintPreviewControl) != null));
-            var page = (Bitmap)((PreviewPageInfo[])pages.GetValue(preview.PrintPreviewControl)).Single().Image;
+            Assert.True(Until(() => Field(preview.PrintPreviewControl, "page_infos") != null));
+            var page = (Bitmap)((PreviewPageInfo[])Field(preview.PrintPreviewControl, "page_infos")).Single().Image;
             int dark = 0;
             for (int y = 0; y < page.Height; y += 2)
                 for (int x = 0; x < page.Width; x += 2)

@@ -74,6 +74,18 @@ namespace zsolt.Tests
             return done();
         }
 
+        /// <summary>Raises an event as the mouse does, through the control's protected On... method.</summary>
+        protected static void Raise(object target, string method, EventArgs args)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null).Invoke(target, new object[] { args });
+        }
+
+        /// <summary>A private field of the form's, or of a control's.</summary>
+        protected static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
         protected static string TempFile(string name, string text)
         {
             string path = Path.Combine(Path.GetTempPath(), "zsolt-" + Guid.NewGuid().ToString("N").Substring(0, 8) + "-" + name);
