@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -112,6 +113,19 @@ namespace zsolt.Tests
             Assert.Equal("c4;12:d4;", form.tb.Text);
             Assert.Equal(3, form.tb.SelectionStart);
             Assert.True(form.tb.Modified);
+
+            form.tb.Text = "c4;e8;";
+            form.tb.SelectionStart = 3;
+            foreach (int msg in new[] { 0x204, 0x205 }) // the right button goes down and up
+            {
+                var click = Message.Create(form.tb.Handle, msg, (IntPtr)(msg == 0x204 ? 2 : 0), (IntPtr)(10 << 16 | 10));
+                typeof(TextBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.tb, new object[] { click });
+            }
+
+            Pump(100);
+            Assert.True(form.cms1.Visible);
+            form.Pre.PerformClick();
+            Assert.Equal("c4;pre;e8;", form.tb.Text);
 
             foreach (var insert in new[] { Tuple.Create(form.Cesura, "cesura,", 6), Tuple.Create(form.Pre, "pre;", 4), Tuple.Create(form.Post, "post;", 5), Tuple.Create(form.Aer, "aer;", 3), Tuple.Create(form.Rep, "rep;", 3), Tuple.Create(form.Repfine, "repfine;", 8) })
             {
