@@ -16,7 +16,7 @@ if ! lpstat -d 2>/dev/null | grep -q PDF; then
 fi
 
 if [ "$1" = test ]; then
-  exec env LD_PRELOAD="$PWD/run/ptyshim.so" xvfb-run -a dotnet test tests
+  exec env LD_PRELOAD="$PWD/run/ptyshim.so" xvfb-run -a dotnet test tests --blame-hang-timeout 1m --blame-hang-dump-type none --results-directory run/TestResults
 fi
 
 dotnet build src -nologo -v q -o run/bin
