@@ -62,7 +62,7 @@ namespace zsolt.Tests
         }
 
         /// <summary>Runs the message loop until done holds, at most for the given seconds.</summary>
-        protected static bool Until(Func<bool> done, int seconds = 10)
+        internal static bool Until(Func<bool> done, int seconds = 10)
         {
             var end = DateTime.Now.AddSeconds(seconds);
             while (!done() && DateTime.Now < end)
@@ -178,14 +178,7 @@ namespace zsolt.Tests
 
         public bool Has(string text, int seconds = 10)
         {
-            var end = DateTime.Now.AddSeconds(seconds);
-            while (!Text.Contains(text) && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
-
-            return Text.Contains(text);
+            return FormTest.Until(() => Text.Contains(text), seconds);
         }
 
         public string Text
