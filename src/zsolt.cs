@@ -131,6 +131,7 @@ namespace zsolt
             sp.Close();
             if ((szolista.Items.Count == 0))
             {
+                My.MySettingsProperty.Settings.words1 = "";
             }
             else
             {
