@@ -77,7 +77,7 @@ namespace zsolt
 
                 // Only one leading space is removed. By this point runs of spaces have already
                 // been reduced to one.
-                if (((Strings.Left(line, 1) ?? "") == (" " ?? "")))
+                if ((Strings.Left(line, 1) == " "))
                     line = Strings.Mid(line, 2);
 
                 while (true)
@@ -171,7 +171,7 @@ namespace zsolt
             if ((My.MySettingsProperty.Settings.fontos == null))
                 My.MySettingsProperty.Settings.fontos = defaultFont;
             tb.Font = My.MySettingsProperty.Settings.fontos;
-            if ((((My.MySettingsProperty.Settings.file ?? "") != ("" ?? "")) == true))
+            if (((My.MySettingsProperty.Settings.file ?? "") != ""))
                 koral_open(My.MySettingsProperty.Settings.file);
             if ((My.MySettingsProperty.Settings.autostart))
                 tsb1.Text = "Koral letöltése+";
@@ -207,7 +207,7 @@ namespace zsolt
             for (j = 0; j <= last; j++)
             {
 
-                if ((((this.words[j] ?? "") != ("" ?? "")) == true))
+                if ((this.words[j] != ""))
                     szolista.Items.Add(this.words[j]);
             }
 
@@ -258,7 +258,7 @@ namespace zsolt
         private void SaveToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            if ((((My.MySettingsProperty.Settings.file ?? "") == ("" ?? "")) == true))
+            if (((My.MySettingsProperty.Settings.file ?? "") == ""))
                 SaveAsToolStripMenuItem_Click(sender, e);
             else
             {
@@ -296,7 +296,7 @@ namespace zsolt
 
                 }
 
-                if ((((My.MySettingsProperty.Settings.basefile ?? "") == ("" ?? "")) == true))
+                if (((My.MySettingsProperty.Settings.basefile ?? "") == ""))
                     tb.Text = "";
                 else
                 {
@@ -413,7 +413,7 @@ namespace zsolt
         {
 
             if ((e.Button == MouseButtons.Right))
-                My.MySettingsProperty.Settings.autostart = My.MySettingsProperty.Settings.autostart == false;
+                My.MySettingsProperty.Settings.autostart = !My.MySettingsProperty.Settings.autostart;
             if ((My.MySettingsProperty.Settings.autostart))
                 tsb1.Text = "Koral letöltése+";
             else
@@ -428,7 +428,7 @@ namespace zsolt
 
             // "instr" is the initial status text, so while it still shows, no device reply has
             // replaced it.
-            if (((sl.Text ?? "") == ("instr" ?? "")) | sp.IsOpen == false)
+            if ((sl.Text == "instr") | !sp.IsOpen)
                 Interaction.MsgBox("Nincs kapcsolat a készülékkel", MsgBoxStyle.OkOnly, null);
             else
             {
@@ -448,7 +448,7 @@ namespace zsolt
         private void tsb2_Click(object sender, EventArgs e)
         {
 
-            if (((sl.Text ?? "") == ("instr" ?? "")) | sp.IsOpen == false)
+            if ((sl.Text == "instr") | !sp.IsOpen)
                 Interaction.MsgBox("Nincs kapcsolat a készülékkel", MsgBoxStyle.OkOnly, null);
             else
                 koral_play_cl();
@@ -459,7 +459,7 @@ namespace zsolt
 
             {
                 // Each call toggles playback. Starting playback resets the play progress state.
-                koral_play = koral_play == false;
+                koral_play = !koral_play;
                 if ((koral_play))
                 {
                     pre_play_addr = 1;
@@ -520,7 +520,7 @@ namespace zsolt
 
             // The value is entered in 1/64 units. Cancel or an empty entry keeps the old value.
             string value = Interaction.InputBox("Adjon meg egy értéket 1/64-ekben a hang rövidítéséhez.", "Zsolt egyedi cesura beállítása.", My.MySettingsProperty.Settings.note_cesura);
-            if ((((value ?? "") != ("" ?? "")) == true))
+            if (((value ?? "") != ""))
                 My.MySettingsProperty.Settings.note_cesura = value;
         }
 
@@ -592,7 +592,7 @@ namespace zsolt
                                     break;
                                 }
 
-                                if ((Strings.Mid(tb.Text, rt, 1) ?? "") == (";" ?? ""))
+                                if (Strings.Mid(tb.Text, rt, 1) == ";")
                                     pos += 1;
                             }
 
@@ -645,9 +645,9 @@ namespace zsolt
                 for (j = pos; j <= i; j++)
                 {
                     piece = Strings.Mid(tb.Text, j, 1);
-                    if ((piece ?? "") == ("(" ?? ""))
+                    if (piece == "(")
                         opn = checked(opn + 1);
-                    if ((piece ?? "") == (")" ?? ""))
+                    if (piece == ")")
                         opn = checked(opn - 1);
                     // Outside parentheses, every 'x' or 'X' in the .koral section becomes '#'.
                     // Text inside parentheses is left unchanged.
@@ -676,9 +676,9 @@ namespace zsolt
                 for (j = pos; j <= i; j++)
                 {
                     piece = Strings.Mid(tb.Text, j, 1);
-                    if ((piece ?? "") == ("(" ?? ""))
+                    if (piece == "(")
                         opn = checked(opn + 1);
-                    if ((piece ?? "") == (")" ?? ""))
+                    if (piece == ")")
                         opn = checked(opn - 1);
                     // Only characters outside parentheses and above space are kept. The closing
                     // ')' is excluded explicitly because opn has already returned to 0 when it is
@@ -716,14 +716,14 @@ namespace zsolt
                         flag = "";
                         // The trailing flag is removed first, then the dot, then the digits. The
                         // suffixes are expected in that order: "c4.*" works, but "c4*." does not.
-                        if ((Strings.Right(item, 1) ?? "") == ("*" ?? "") | (Strings.Right(item, 1) ?? "") == ("!" ?? "") | (Strings.Right(item, 1) ?? "") == ("~" ?? "") | (Strings.Right(item, 1) ?? "") == ("%" ?? "") | (Strings.Right(item, 1) ?? "") == ("&" ?? "") | (Strings.Right(item, 1) ?? "") == ("§" ?? ""))
+                        if (Strings.Right(item, 1) == "*" | Strings.Right(item, 1) == "!" | Strings.Right(item, 1) == "~" | Strings.Right(item, 1) == "%" | Strings.Right(item, 1) == "&" | Strings.Right(item, 1) == "§")
                         {
                             flag = Strings.Right(item, 1);
                             item = Strings.Left(item, Strings.Len(item) - 1);
                         }
 
                         bool dotted = false;
-                        if ((Strings.Right(item, 1) ?? "") == ("." ?? ""))
+                        if (Strings.Right(item, 1) == ".")
                         {
                             dotted = true;
                             item = Strings.Left(item, Strings.Len(item) - 1);
@@ -749,7 +749,7 @@ namespace zsolt
                             // A ':' before the note value means the digits before it are a
                             // per-note cesura. Those digits are stripped as well, so "cis16:"
                             // becomes "cis" for the table lookup.
-                            if ((Strings.Right(item, 1) ?? "") == (":" ?? ""))
+                            if (Strings.Right(item, 1) == ":")
                             {
                                 opn = Strings.Len(item) - 1;
                                 while (opn >= 1)
@@ -794,7 +794,7 @@ namespace zsolt
                             // its name at 1-based offset n*10+3 and its code at n*10+1. For
                             // example, entry 3 ("03c") has its name at offset 33. There are 86
                             // entries (0..85), so the loop bound must change if entries are added.
-                            if ((Strings.Trim(Strings.Mid(table, opn * 10 + 3, 8)) ?? "") == (Strings.LCase(item) ?? ""))
+                            if (Strings.Trim(Strings.Mid(table, opn * 10 + 3, 8)) == Strings.LCase(item))
                             {
                                 // The code is read here, but only the entry index in opn is used
                                 // by the checks that follow.
@@ -816,7 +816,7 @@ namespace zsolt
                         // The note value is checked only when one is present, the flag is not "&"
                         // or "%", and the entry index is below 71. Entries from "85pre" onward
                         // skip this check.
-                        if (note > 0 & ((flag ?? "") != ("&" ?? "")) & ((flag ?? "") != ("%" ?? "")) & opn < 71)
+                        if (note > 0 & (flag != "&") & (flag != "%") & opn < 71)
                         {
                             // A note value is valid only if it is a power of two from 1 to 32
                             // (2^0..2^5). For example, 8 passes and 12 is reported.
@@ -856,7 +856,7 @@ namespace zsolt
             }
 
             // Guarantees a final "\r\n", so the last verse line is found by the line scan below.
-            if ((((Strings.Right(tb.Text, 2) ?? "") == ("\r\n" ?? "")) == false))
+            if ((Strings.Right(tb.Text, 2) != "\r\n"))
             {
                 tb.Text = tb.Text + "\r\n";
             }
@@ -879,7 +879,7 @@ namespace zsolt
                     {
                         body = Strings.Mid(tb.Text, pos, i - pos);
                         // Stops at the next section line, which starts with '.'.
-                        if ((((Strings.Left(body, 1) ?? "") == ("." ?? "")) == true))
+                        if ((Strings.Left(body, 1) == "."))
                         {
                             break;
                         }
@@ -1021,7 +1021,7 @@ namespace zsolt
         private void tmr_Tick(object sender, EventArgs e)
         {
 
-            if ((sp.IsOpen == false))
+            if ((!sp.IsOpen))
                 return;
             if ((ser_st == 0))
             {
@@ -1054,7 +1054,7 @@ namespace zsolt
                 if ((ser_time > 0))
                     return;
             }
-            else if ((ser_verify(mode, l) == false))
+            else if ((!ser_verify(mode, l)))
             {
                 ser_st = 0;
                 ser_done();
@@ -1080,7 +1080,7 @@ namespace zsolt
         {
 
             int k;
-            if ((koral_play == false & play_tempo >= 0))
+            if ((!koral_play & play_tempo >= 0))
                 ser_send((byte)'S', 0);
             else if ((ser_prg_en))
             {
@@ -1343,7 +1343,7 @@ namespace zsolt
         private void ProgramLetöltéseToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            if (((sl.Text ?? "") == ("instr" ?? "")) | sp.IsOpen == false)
+            if ((sl.Text == "instr") | !sp.IsOpen)
                 Interaction.MsgBox("Nincs kapcsolat a készülékkel", MsgBoxStyle.OkOnly, null);
             else
             {
@@ -1499,11 +1499,11 @@ namespace zsolt
                         this.words = this.lines[size].Split(' ');
                         // Lines starting with '#' are skipped and do not appear in the rebuilt
                         // text.
-                        if (this.words.Length > 0 & ((new_word ?? "") != ("#" ?? "")))
+                        if (this.words.Length > 0 & (new_word != "#"))
                         {
                             for (i = 0; i <= Information.UBound(this.words); i++)
                             {
-                                if ((((this.words[i] ?? "") != ("" ?? "")) == true))
+                                if ((this.words[i] != ""))
                                 {
                                     new_word = "";
                                     // Trailing punctuation is detached so the word can be looked
@@ -1524,7 +1524,7 @@ namespace zsolt
 
                                         // List entries have the form "word:hy-phen". A match needs
                                         // the lowercased word followed directly by ':'.
-                                        if ((((w2 + ":" ?? "") == (Strings.Left(Conversions.ToString(szolista.Items[j]), Strings.Len(w2) + 1) ?? "")) == true))
+                                        if ((w2 + ":" == Strings.Left(Conversions.ToString(szolista.Items[j]), Strings.Len(w2) + 1)))
                                         {
                                             out_str = Strings.Mid(Conversions.ToString(szolista.Items[j]), Strings.Len(w2) + 2);
                                             break;
@@ -1538,7 +1538,7 @@ namespace zsolt
                                         out_str = wbr(w2);
                                     // Restores the original first letter, which keeps
                                     // capitalisation lost by the lowercase lookup.
-                                    if ((((Strings.Left(out_str, 1) ?? "") == (w ?? "")) == false))
+                                    if ((Strings.Left(out_str, 1) != w))
                                         out_str = w + Strings.Mid(out_str, 2);
                                     if ((i == Information.UBound(this.words)))
                                         new_word = new_word + "\r\n";
@@ -1549,7 +1549,7 @@ namespace zsolt
 
                                     // A line made of a single token starting with '/' becomes "N.
                                     // " with no line break after it.
-                                    if (this.words.Length == 1 & ((Strings.Left(this.words[0], 1) ?? "") == ("/" ?? "")))
+                                    if (this.words.Length == 1 & (Strings.Left(this.words[0], 1) == "/"))
                                     {
                                         out_str = Strings.Mid(this.words[0], 2) + ". ";
                                         new_word = "";
@@ -1612,10 +1612,10 @@ namespace zsolt
 
                 j = (int)Math.Round(Conversion.Val(Strings.Mid(cs, u, 1)));
                 head = Strings.Mid(cs, u + 1, j);
-                if ((((head ?? "") == (Strings.Left(Conversions.ToString(word), j) ?? "")) == true))
+                if ((head == Strings.Left(Conversions.ToString(word), j)))
                 {
                     // The prefix is not split off when the next letter is 'y'.
-                    if ((((Strings.Mid(Conversions.ToString(word), j + 1, 1) ?? "") == ("y" ?? "")) == false))
+                    if ((Strings.Mid(Conversions.ToString(word), j + 1, 1) != "y"))
                     {
                         u = u + j + 2;
                         prefix = Strings.Mid(cs, u, pc - u);
@@ -1651,13 +1651,13 @@ namespace zsolt
                                 // further left for a 'y' before the vowel and for each "sz", "zs"
                                 // or "cs" pair. For example, "alma" becomes "al-ma".
                                 j = 1;
-                                if ((((Strings.Mid(Conversions.ToString(word), u - j, 1) ?? "") == ("y" ?? "")) == true))
+                                if ((Strings.Mid(Conversions.ToString(word), u - j, 1) == "y"))
                                     j = checked(j + 1);
-                                if ((((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) ?? "") == ("sz" ?? "")) == true))
+                                if ((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) == "sz"))
                                     j = checked(j + 1);
-                                if ((((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) ?? "") == ("zs" ?? "")) == true))
+                                if ((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) == "zs"))
                                     j = checked(j + 1);
-                                if ((((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) ?? "") == ("cs" ?? "")) == true))
+                                if ((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) == "cs"))
                                     j = checked(j + 1);
                                 word = Strings.Left(Conversions.ToString(word), u - j - 1) + "-" + Strings.Mid(Conversions.ToString(word), u - j);
                             }
@@ -1697,7 +1697,7 @@ namespace zsolt
                 for (j = 0; j <= last; j++)
                 {
 
-                    if ((((this.words[j] ?? "") != ("" ?? "")) == true))
+                    if ((this.words[j] != ""))
                         szolista.Items.Add(this.words[j]);
                 }
 
@@ -1738,7 +1738,7 @@ namespace zsolt
 
             string word;
             word = tb.SelectedText;
-            if (((word ?? "") == ("" ?? "")) == true)
+            if ((word ?? "") == "")
             {
             }
             else
@@ -1747,7 +1747,7 @@ namespace zsolt
                 // The prompt is prefilled with "word:" so only the hyphenated form needs typing.
                 // Cancel returns an empty string, and nothing is added.
                 word = Interaction.InputBox("Ird be a szót elválasztással.", "Szótagolás", word);
-                if (((word ?? "") == ("" ?? "")) == true)
+                if ((word ?? "") == "")
                 {
                     return;
                 }
