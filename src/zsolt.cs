@@ -646,9 +646,9 @@ namespace zsolt
                 {
                     piece = Strings.Mid(tb.Text, j, 1);
                     if (piece == "(")
-                        opn = checked(opn + 1);
+                        opn = opn + 1;
                     if (piece == ")")
-                        opn = checked(opn - 1);
+                        opn = opn - 1;
                     // Outside parentheses, every 'x' or 'X' in the .koral section becomes '#'.
                     // Text inside parentheses is left unchanged.
                     if ((opn == 0) & (piece.ToLower() == "x"))
@@ -677,9 +677,9 @@ namespace zsolt
                 {
                     piece = Strings.Mid(tb.Text, j, 1);
                     if (piece == "(")
-                        opn = checked(opn + 1);
+                        opn = opn + 1;
                     if (piece == ")")
-                        opn = checked(opn - 1);
+                        opn = opn - 1;
                     // Only characters outside parentheses and above space are kept. The closing
                     // ')' is excluded explicitly because opn has already returned to 0 when it is
                     // read.
@@ -802,7 +802,7 @@ namespace zsolt
                                 break;
                             }
 
-                            opn = checked(opn + 1);
+                            opn = opn + 1;
                         }
                         while (opn <= 85);
                         // opn passes 85 only when no entry matched the lowercased chord name.
@@ -828,7 +828,7 @@ namespace zsolt
                                     break;
                                 }
 
-                                opn = checked(opn + 1);
+                                opn = opn + 1;
                             }
                             while (opn <= 5);
                             if ((opn > 5))
@@ -840,10 +840,10 @@ namespace zsolt
 
                         }
 
-                        j = checked(p1 + 1);
+                        j = p1 + 1;
                     }
 
-                    pos = checked(i + 1);
+                    pos = i + 1;
                 }
 
                 // Text left after the last ';' means the final chord has no terminator.
@@ -866,7 +866,7 @@ namespace zsolt
             {
                 // Skips ".text" and its line break (5 + 2 characters) so the scan starts on the
                 // first verse line.
-                pos = checked(pos + 7);
+                pos = pos + 7;
                 while (true)
                 {
                     i = Strings.InStr(pos, tb.Text, "\r\n", CompareMethod.Binary);
@@ -905,7 +905,7 @@ namespace zsolt
                                 if ((j < Strings.Len(body)))
                                 {
                                     if (Strings.Asc(Strings.Mid(body, j + 1, 1)) == 45)
-                                        opn = checked(opn + fw[p]);
+                                        opn = opn + fw[p];
                                 }
 
                             }
@@ -913,7 +913,7 @@ namespace zsolt
                             {
                                 // fw is indexed by character code. Each character adds its fw
                                 // entry to the line total.
-                                opn = checked(opn + fw[p]);
+                                opn = opn + fw[p];
                             }
 
                         }
@@ -930,7 +930,7 @@ namespace zsolt
 
                     }
 
-                    pos = checked(i + 2);
+                    pos = i + 2;
                 }
             }
 
@@ -950,7 +950,7 @@ namespace zsolt
                 return;
             }
 
-            tb.SelectionStart = checked(pos - 1);
+            tb.SelectionStart = pos - 1;
             tb.SelectionLength = Strings.Len(text);
             tb.ScrollToCaret();
         }
@@ -1404,7 +1404,7 @@ namespace zsolt
 
             tb.Paste("cesura,");
             // Moves the caret back one character, so it sits before the separator just inserted.
-            tb.SelectionStart = checked(tb.SelectionStart - 1);
+            tb.SelectionStart = tb.SelectionStart - 1;
         }
 
         private void PreToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1423,14 +1423,14 @@ namespace zsolt
         {
 
             tb.Paste("aer;");
-            tb.SelectionStart = checked(tb.SelectionStart - 1);
+            tb.SelectionStart = tb.SelectionStart - 1;
         }
 
         private void RepToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
             tb.Paste("rep;");
-            tb.SelectionStart = checked(tb.SelectionStart - 1);
+            tb.SelectionStart = tb.SelectionStart - 1;
         }
 
         private void RepfineToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1471,7 +1471,7 @@ namespace zsolt
                 Interaction.MsgBox("Nincs versszöveg!", MsgBoxStyle.Exclamation, null);
             else
             {
-                text_pos = checked(text_pos + 2);
+                text_pos = text_pos + 2;
                 text_end = Strings.InStr(text_pos + 8, tb.Text, "\r\n.", CompareMethod.Binary);
                 if ((text_end == 0))
                     text_end = Strings.Len(tb.Text);
@@ -1518,7 +1518,7 @@ namespace zsolt
                                     w = Strings.Left(w2, 1);
                                     w2 = Strings.LCase(w2);
                                     int j;
-                                    int last = checked(szolista.Items.Count - 1);
+                                    int last = szolista.Items.Count - 1;
                                     for (j = 0; j <= last; j++)
                                     {
 
@@ -1585,7 +1585,7 @@ namespace zsolt
             {
 
                 if ((Strings.InStr(1, "aáeéiíoóöőuúüű", Strings.Mid(word, i, 1), CompareMethod.Binary) > 0))
-                    count = checked(count + 1);
+                    count = count + 1;
             }
 
             return count;
@@ -1639,7 +1639,7 @@ namespace zsolt
                 {
                     if ((Strings.InStr(1, "aáeéiíoóöőuúüű", Strings.Mid(Conversions.ToString(word), u, 1), CompareMethod.Binary) > 0))
                     {
-                        pc = checked(pc + 1);
+                        pc = pc + 1;
                         if ((pc > 1))
                         {
                             // Two adjacent vowels are split between them.
@@ -1652,24 +1652,24 @@ namespace zsolt
                                 // or "cs" pair. For example, "alma" becomes "al-ma".
                                 j = 1;
                                 if ((Strings.Mid(Conversions.ToString(word), u - j, 1) == "y"))
-                                    j = checked(j + 1);
+                                    j = j + 1;
                                 if ((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) == "sz"))
-                                    j = checked(j + 1);
+                                    j = j + 1;
                                 if ((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) == "zs"))
-                                    j = checked(j + 1);
+                                    j = j + 1;
                                 if ((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) == "cs"))
-                                    j = checked(j + 1);
+                                    j = j + 1;
                                 word = Strings.Left(Conversions.ToString(word), u - j - 1) + "-" + Strings.Mid(Conversions.ToString(word), u - j);
                             }
 
                             // Skips over the inserted hyphen, so the vowel just processed is not
                             // visited again.
-                            u = checked(u + 1);
+                            u = u + 1;
                         }
 
                     }
 
-                    u = checked(u + 1);
+                    u = u + 1;
                 }
             }
 
