@@ -59,7 +59,7 @@ namespace zsolt
 
             while (!FileSystem.EOF(1))
             {
-                string line = Conversions.ToString(FileSystem.LineInput(1));
+                string line = FileSystem.LineInput(1);
                 int pos;
                 while (true)
                 {
@@ -142,7 +142,7 @@ namespace zsolt
 
                     // The list is stored comma-joined and Form1_Load splits it on ',', so an entry
                     // containing a comma would come back as two entries.
-                    list = Conversions.ToString(Operators.AddObject(list, szolista.Items[k]));
+                    list = list + szolista.Items[k];
                     if ((k < szolista.Items.Count - 1))
                     {
                         list = list + ",";
@@ -823,7 +823,7 @@ namespace zsolt
                             opn = 0;
                             do
                             {
-                                if (note == Math.Pow(2.0, (double)opn))
+                                if (note == Math.Pow(2.0, opn))
                                 {
                                     break;
                                 }
@@ -1182,7 +1182,7 @@ namespace zsolt
                     ser_id = "";
                     for (k = 2; k <= ser_rd[1] + 1; k++)
                     {
-                        ser_id = ser_id + Conversions.ToString(Strings.Chr(ser_rd[k]));
+                        ser_id = ser_id + Strings.Chr(ser_rd[k]);
                     }
 
                     sl.Text = ser_id;
@@ -1443,7 +1443,7 @@ namespace zsolt
         {
 
             // The list is shown when the item is checked or indeterminate.
-            szolista.Visible = (uint)(SzótagolásToolStripMenuItem.CheckState) > 0U;
+            szolista.Visible = SzótagolásToolStripMenuItem.CheckState != CheckState.Unchecked;
         }
 
         private void wb_Click(object sender, EventArgs e)
@@ -1591,7 +1591,7 @@ namespace zsolt
             return count;
         }
 
-        private string wbr(object word)
+        private string wbr(string word)
         {
             int pc;
             string head, prefix;
@@ -1612,14 +1612,14 @@ namespace zsolt
 
                 j = (int)Math.Round(Conversion.Val(Strings.Mid(cs, u, 1)));
                 head = Strings.Mid(cs, u + 1, j);
-                if ((head == Strings.Left(Conversions.ToString(word), j)))
+                if ((head == Strings.Left(word, j)))
                 {
                     // The prefix is not split off when the next letter is 'y'.
-                    if ((Strings.Mid(Conversions.ToString(word), j + 1, 1) != "y"))
+                    if ((Strings.Mid(word, j + 1, 1) != "y"))
                     {
                         u = u + j + 2;
                         prefix = Strings.Mid(cs, u, pc - u);
-                        word = Strings.Mid(Conversions.ToString(word), j + 1);
+                        word = Strings.Mid(word, j + 1);
                         break;
                     }
 
@@ -1628,38 +1628,38 @@ namespace zsolt
                 u = pc + 1;
             }
 
-            if ((Strings.Len(RuntimeHelpers.GetObjectValue(word)) > 0))
+            if ((Strings.Len(word) > 0))
             {
                 // A hyphen follows the prefix only if the rest of the word still has a vowel.
-                if ((Strings.Len(prefix) > 0 & mh1(Conversions.ToString(word)) > 0))
+                if ((Strings.Len(prefix) > 0 & mh1(word) > 0))
                     prefix = prefix + "-";
                 pc = 0;
                 u = 1;
-                while (u <= Strings.Len(RuntimeHelpers.GetObjectValue(word)))
+                while (u <= Strings.Len(word))
                 {
-                    if ((Strings.InStr(1, "aáeéiíoóöőuúüű", Strings.Mid(Conversions.ToString(word), u, 1), CompareMethod.Binary) > 0))
+                    if ((Strings.InStr(1, "aáeéiíoóöőuúüű", Strings.Mid(word, u, 1), CompareMethod.Binary) > 0))
                     {
                         pc = pc + 1;
                         if ((pc > 1))
                         {
                             // Two adjacent vowels are split between them.
-                            if ((Strings.InStr(1, "aáeéiíoóöőuúüű", Strings.Mid(Conversions.ToString(word), u - 1, 1), CompareMethod.Binary) > 0))
-                                word = Strings.Left(Conversions.ToString(word), u - 1) + "-" + Strings.Mid(Conversions.ToString(word), u);
+                            if ((Strings.InStr(1, "aáeéiíoóöőuúüű", Strings.Mid(word, u - 1, 1), CompareMethod.Binary) > 0))
+                                word = Strings.Left(word, u - 1) + "-" + Strings.Mid(word, u);
                             else
                             {
                                 // Otherwise the split goes before the last consonant. It moves one
                                 // further left for a 'y' before the vowel and for each "sz", "zs"
                                 // or "cs" pair. For example, "alma" becomes "al-ma".
                                 j = 1;
-                                if ((Strings.Mid(Conversions.ToString(word), u - j, 1) == "y"))
+                                if ((Strings.Mid(word, u - j, 1) == "y"))
                                     j = j + 1;
-                                if ((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) == "sz"))
+                                if ((Strings.Mid(word, u - j - 1, 2) == "sz"))
                                     j = j + 1;
-                                if ((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) == "zs"))
+                                if ((Strings.Mid(word, u - j - 1, 2) == "zs"))
                                     j = j + 1;
-                                if ((Strings.Mid(Conversions.ToString(word), u - j - 1, 2) == "cs"))
+                                if ((Strings.Mid(word, u - j - 1, 2) == "cs"))
                                     j = j + 1;
-                                word = Strings.Left(Conversions.ToString(word), u - j - 1) + "-" + Strings.Mid(Conversions.ToString(word), u - j);
+                                word = Strings.Left(word, u - j - 1) + "-" + Strings.Mid(word, u - j);
                             }
 
                             // Skips over the inserted hyphen, so the vowel just processed is not
@@ -1673,13 +1673,13 @@ namespace zsolt
                 }
             }
 
-            return Conversions.ToString(Operators.AddObject(prefix, word));
+            return prefix + word;
         }
 
         private void szolista_DoubleClick(object sender, EventArgs e)
         {
 
-            if (szolista.SelectedIndex >= 0 && (Interaction.MsgBox(Operators.AddObject("Törlöd a következő bejegyzést:", szolista.SelectedItem), MsgBoxStyle.YesNo | MsgBoxStyle.Critical | MsgBoxStyle.Question, null) == MsgBoxResult.Yes))
+            if (szolista.SelectedIndex >= 0 && (Interaction.MsgBox("Törlöd a következő bejegyzést:" + szolista.SelectedItem, MsgBoxStyle.YesNo | MsgBoxStyle.Critical | MsgBoxStyle.Question, null) == MsgBoxResult.Yes))
                 szolista.Items.RemoveAt(szolista.SelectedIndex);
         }
 
@@ -1718,7 +1718,7 @@ namespace zsolt
                 for (l = 0; l <= last; l++)
                 {
 
-                    list = Conversions.ToString(Operators.AddObject(list, szolista.Items[l]));
+                    list = list + szolista.Items[l];
                     if ((l < szolista.Items.Count - 1))
                     {
                         list = list + ",";
