@@ -885,9 +885,8 @@ namespace zsolt
                         }
 
                         opn = 0;
-                        int l = 1;
                         int len = Strings.Len(body);
-                        for (j = l; j <= len; j++)
+                        for (j = 1; j <= len; j++)
                         {
 
                             p = Strings.Asc(Strings.Mid(body, j, 1));
@@ -1276,7 +1275,6 @@ namespace zsolt
         /// </summary>
         public byte ser_crc(int s, int l)
         {
-            byte result = 0;
 
             ser_k = 0;
             for (ser_j = s; ser_j <= s + l - 1; ser_j++)
@@ -1284,8 +1282,7 @@ namespace zsolt
                 ser_k = ser_k + ser_wr[ser_j];
             }
 
-            result = (byte)(~ser_k & 0xFF);
-            return result;
+            return (byte)(~ser_k & 0xFF);
         }
 
         /// <summary>
@@ -1448,21 +1445,21 @@ namespace zsolt
 
         private void wb_Click(object sender, EventArgs e)
         {
-            string batch;
+            string verse_text;
             string w;
             int text_pos;
             int text_end;
 
-            string w2;
+            string word;
             int i;
-            string new_word, out_str;
-            string w1;
+            string new_word, hyphenated;
+            string verses;
 
-            out_str = "";
+            hyphenated = "";
             new_word = "";
-            w1 = "";
+            verses = "";
             w = "";
-            w2 = "";
+            word = "";
 
             // text_pos lands on the '\r' before ".text". The +2 below moves it to the '.', and +7
             // from there skips ".text\r\n".
@@ -1475,28 +1472,28 @@ namespace zsolt
                 text_end = Strings.InStr(text_pos + 8, tb.Text, "\r\n.", CompareMethod.Binary);
                 if ((text_end == 0))
                     text_end = Strings.Len(tb.Text);
-                batch = Strings.Mid(tb.Text, text_pos + 7, text_end - (text_pos + 6) + 1);
-                if ((Strings.Len(batch) == 0))
+                verse_text = Strings.Mid(tb.Text, text_pos + 7, text_end - (text_pos + 6) + 1);
+                if ((Strings.Len(verse_text) == 0))
                     Interaction.MsgBox("Nincs versszöveg!", MsgBoxStyle.Exclamation, null);
                 else
                 {
-                    w1 = "";
+                    verses = "";
                     // " / " inside a verse is treated as a line break.
-                    batch = batch.Replace(" / ", "\r\n");
-                    batch = batch.Replace("\t", " ");
-                    w = batch.Replace("\r\n", "\n");
+                    verse_text = verse_text.Replace(" / ", "\r\n");
+                    verse_text = verse_text.Replace("\t", " ");
+                    w = verse_text.Replace("\r\n", "\n");
                     this.lines = w.Split('\n');
                     if ((this.lines.Length == 0))
                     {
                         return;
                     }
 
-                    for (int size = 0; size <= Information.UBound(this.lines); size++)
+                    for (int line_no = 0; line_no <= Information.UBound(this.lines); line_no++)
                     {
                         new_word = "";
-                        if ((this.lines[size].Length > 0))
-                            new_word = Strings.Left(this.lines[size], 1);
-                        this.words = this.lines[size].Split(' ');
+                        if ((this.lines[line_no].Length > 0))
+                            new_word = Strings.Left(this.lines[line_no], 1);
+                        this.words = this.lines[line_no].Split(' ');
                         // Lines starting with '#' are skipped and do not appear in the rebuilt
                         // text.
                         if (this.words.Length > 0 & (new_word != "#"))
@@ -1514,9 +1511,9 @@ namespace zsolt
                                         this.words[i] = Strings.Left(this.words[i], Strings.Len(this.words[i]) - 1);
                                     }
 
-                                    w2 = this.words[i];
-                                    w = Strings.Left(w2, 1);
-                                    w2 = Strings.LCase(w2);
+                                    word = this.words[i];
+                                    w = Strings.Left(word, 1);
+                                    word = Strings.LCase(word);
                                     int j;
                                     int last = szolista.Items.Count - 1;
                                     for (j = 0; j <= last; j++)
@@ -1524,9 +1521,9 @@ namespace zsolt
 
                                         // List entries have the form "word:hy-phen". A match needs
                                         // the lowercased word followed directly by ':'.
-                                        if ((w2 + ":" == Strings.Left(Conversions.ToString(szolista.Items[j]), Strings.Len(w2) + 1)))
+                                        if ((word + ":" == Strings.Left(Conversions.ToString(szolista.Items[j]), Strings.Len(word) + 1)))
                                         {
-                                            out_str = Strings.Mid(Conversions.ToString(szolista.Items[j]), Strings.Len(w2) + 2);
+                                            hyphenated = Strings.Mid(Conversions.ToString(szolista.Items[j]), Strings.Len(word) + 2);
                                             break;
                                         }
 
@@ -1535,11 +1532,11 @@ namespace zsolt
                                     // j equals Count only when the loop ran to the end without a
                                     // match, so the rule-based hyphenation is used instead.
                                     if ((j == szolista.Items.Count))
-                                        out_str = wbr(w2);
+                                        hyphenated = wbr(word);
                                     // Restores the original first letter, which keeps
                                     // capitalisation lost by the lowercase lookup.
-                                    if ((Strings.Left(out_str, 1) != w))
-                                        out_str = w + Strings.Mid(out_str, 2);
+                                    if ((Strings.Left(hyphenated, 1) != w))
+                                        hyphenated = w + Strings.Mid(hyphenated, 2);
                                     if ((i == Information.UBound(this.words)))
                                         new_word = new_word + "\r\n";
                                     else
@@ -1551,11 +1548,11 @@ namespace zsolt
                                     // " with no line break after it.
                                     if (this.words.Length == 1 & (Strings.Left(this.words[0], 1) == "/"))
                                     {
-                                        out_str = Strings.Mid(this.words[0], 2) + ". ";
+                                        hyphenated = Strings.Mid(this.words[0], 2) + ". ";
                                         new_word = "";
                                     }
 
-                                    w1 = w1 + out_str + new_word;
+                                    verses = verses + hyphenated + new_word;
 
                                 }
                             }
@@ -1565,7 +1562,7 @@ namespace zsolt
                     // The old text section is cut out and the rebuilt one is appended at the very
                     // end. Any sections that followed ".text" now come before it.
                     tb.Text = Strings.Left(tb.Text, text_pos - 1) + Strings.Mid(tb.Text, text_end + 2);
-                    tb.Text = tb.Text + ".text\r\n" + w1;
+                    tb.Text = tb.Text + ".text\r\n" + verses;
                 }
             }
         }
@@ -1573,7 +1570,7 @@ namespace zsolt
         /// <summary>
         /// Counts the Hungarian vowels in word, including accented ones.
         /// </summary>
-        private int mh1(string word)
+        private int vowel_count(string word)
         {
             int count;
             int i;
@@ -1599,26 +1596,26 @@ namespace zsolt
             // Each entry is: a prefix length digit, the prefix, ':', and the prefix's hyphenated
             // form, followed by ','. The length is a single digit, so prefixes longer than 9
             // characters cannot be listed.
-            string cs = "2be:be,2ki:ki,3leg:leg,2le:le,3fel:fel,3föl:föl,3meg:meg,2el:el,2át:át,2rá:rá,3ide:i-de,3oda:o-da,4szét:szét,5össze:ös-sze,6vissza:vis-sza,";
+            string prefixes = "2be:be,2ki:ki,3leg:leg,2le:le,3fel:fel,3föl:föl,3meg:meg,2el:el,2át:át,2rá:rá,3ide:i-de,3oda:o-da,4szét:szét,5össze:ös-sze,6vissza:vis-sza,";
             prefix = "";
             int u = 1;
             while (true)
             {
-                pc = Strings.InStr(u, cs, ",", CompareMethod.Binary);
+                pc = Strings.InStr(u, prefixes, ",", CompareMethod.Binary);
                 if ((pc == 0))
                 {
                     break;
                 }
 
-                j = (int)Math.Round(Conversion.Val(Strings.Mid(cs, u, 1)));
-                head = Strings.Mid(cs, u + 1, j);
+                j = (int)Math.Round(Conversion.Val(Strings.Mid(prefixes, u, 1)));
+                head = Strings.Mid(prefixes, u + 1, j);
                 if ((head == Strings.Left(word, j)))
                 {
                     // The prefix is not split off when the next letter is 'y'.
                     if ((Strings.Mid(word, j + 1, 1) != "y"))
                     {
                         u = u + j + 2;
-                        prefix = Strings.Mid(cs, u, pc - u);
+                        prefix = Strings.Mid(prefixes, u, pc - u);
                         word = Strings.Mid(word, j + 1);
                         break;
                     }
@@ -1631,7 +1628,7 @@ namespace zsolt
             if ((Strings.Len(word) > 0))
             {
                 // A hyphen follows the prefix only if the rest of the word still has a vowel.
-                if ((Strings.Len(prefix) > 0 & mh1(word) > 0))
+                if ((Strings.Len(prefix) > 0 & vowel_count(word) > 0))
                     prefix = prefix + "-";
                 pc = 0;
                 u = 1;
