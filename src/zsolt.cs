@@ -140,7 +140,7 @@ namespace zsolt
                 for (k = 0; k <= last; k++)
                 {
 
-                    // The list is stored comma-joined and Form1_Load splits it on ',', so an entry
+                    // The list is stored comma-joined and zsolt_Load splits it on ',', so an entry
                     // containing a comma would come back as two entries.
                     list = list + szolista.Items[k];
                     if ((k < szolista.Items.Count - 1))
@@ -155,7 +155,7 @@ namespace zsolt
 
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void zsolt_Load(object sender, EventArgs e)
         {
             Point origin = new Point();
             Font defaultFont = new Font("Courier New", 12.0f);
@@ -286,28 +286,26 @@ namespace zsolt
         private void NewToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
+            if ((tb.Modified))
             {
-                if ((tb.Modified))
+                if ((Interaction.MsgBox("A Korál módosításokat nem mentette el. Biztosan folytatja?", MsgBoxStyle.YesNo | MsgBoxStyle.Critical | MsgBoxStyle.Question, null) == MsgBoxResult.No))
                 {
-                    if ((Interaction.MsgBox("A Korál módosításokat nem mentette el. Biztosan folytatja?", MsgBoxStyle.YesNo | MsgBoxStyle.Critical | MsgBoxStyle.Question, null) == MsgBoxResult.No))
-                    {
-                        return;
-                    }
-
+                    return;
                 }
 
-                if (((My.MySettingsProperty.Settings.basefile ?? "") == ""))
-                    tb.Text = "";
-                else
-                {
-                    koral_open(My.MySettingsProperty.Settings.basefile);
-                }
-
-                tb.SelectionLength = 0;
-                tb.Modified = false;
-                My.MySettingsProperty.Settings.file = My.MySettingsProperty.Settings.basefile;
-                this.Text = "Koral:" + My.MySettingsProperty.Settings.basefile;
             }
+
+            if (((My.MySettingsProperty.Settings.basefile ?? "") == ""))
+                tb.Text = "";
+            else
+            {
+                koral_open(My.MySettingsProperty.Settings.basefile);
+            }
+
+            tb.SelectionLength = 0;
+            tb.Modified = false;
+            My.MySettingsProperty.Settings.file = My.MySettingsProperty.Settings.basefile;
+            this.Text = "Koral:" + My.MySettingsProperty.Settings.basefile;
         }
 
         private void BetűtípusToolStripMenuItem_Click(object sender, EventArgs e)
@@ -457,17 +455,15 @@ namespace zsolt
         private void koral_play_cl()
         {
 
+            // Each call toggles playback. Starting playback resets the play progress state.
+            koral_play = !koral_play;
+            if ((koral_play))
             {
-                // Each call toggles playback. Starting playback resets the play progress state.
-                koral_play = !koral_play;
-                if ((koral_play))
-                {
-                    pre_play_addr = 1;
-                    koral_play_end = false;
-                    play_test = 0;
-                }
-
+                pre_play_addr = 1;
+                koral_play_end = false;
+                play_test = 0;
             }
+
         }
 
         private void tmpc_KeyPress(object sender, KeyPressEventArgs e)
@@ -475,7 +471,7 @@ namespace zsolt
 
             // A typed tempo is applied only when Enter is pressed. Conversion.Val gives 0 for text
             // that is not a number.
-            if (e.KeyChar.ToString() == "\r")
+            if (e.KeyChar == '\r')
                 koral_tempo = (int)Math.Round(Conversion.Val(tmpc.Text));
         }
 
