@@ -5,7 +5,7 @@ using Xunit;
 
 namespace zsolt.Tests
 {
-    /// <summary>The jobs on the device: song download, playback, firmware download.</summary>
+    /// <summary>The work with the device: song download, playback, firmware download.</summary>
     public class DeviceTests : FormTest
     {
         const string Song = ".koral\r\nc4;d4,e8;(szünet x)f2.;g4;\r\n.text\r\nŐszi éjben ül á rózsa, ű ő\r\n";

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace zsolt.Tests
 {
-    /// <summary>The editor's own jobs: check, hyphenation, word list, inserts, caret, New.</summary>
+    /// <summary>The editor's own work: check, hyphenation, word list, inserts, caret, New.</summary>
     public class EditorTests : FormTest
     {
         [Fact]
