@@ -216,8 +216,7 @@ namespace zsolt
         private void OpenToolStripButton_Click(object sender, EventArgs e)
         {
 
-            OpenFileDialog dialog;
-            dialog = new OpenFileDialog();
+            OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "Text Files (*.txt)|*.txt|All Files (*.*)|*.*";
             if ((tb.Modified))
             {
@@ -271,8 +270,7 @@ namespace zsolt
         private void SaveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            SaveFileDialog dialog;
-            dialog = new SaveFileDialog();
+            SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = "Text Files (*.txt)|*.txt|All Files (*.*)|*.*";
             if ((dialog.ShowDialog(this) == DialogResult.OK))
             {
@@ -311,8 +309,7 @@ namespace zsolt
         private void BetűtípusToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            FontDialog dialog;
-            dialog = new FontDialog();
+            FontDialog dialog = new FontDialog();
             if ((My.MySettingsProperty.Settings.fontos != null))
                 dialog.Font = My.MySettingsProperty.Settings.fontos;
             if ((dialog.ShowDialog(this) == DialogResult.OK))
@@ -326,8 +323,7 @@ namespace zsolt
         private void ÜresFileNévToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            OpenFileDialog dialog;
-            dialog = new OpenFileDialog();
+            OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "Text Files (*.txt)|*.txt|All Files (*.*)|*.*";
 
             if (dialog.ShowDialog(this) == DialogResult.OK)
@@ -1340,8 +1336,7 @@ namespace zsolt
                 Interaction.MsgBox("Nincs kapcsolat a készülékkel", MsgBoxStyle.OkOnly, null);
             else
             {
-                OpenFileDialog dialog;
-                dialog = new OpenFileDialog();
+                OpenFileDialog dialog = new OpenFileDialog();
                 dialog.Filter = "Intel HEX (*.hex)|*.hex|All Files (*.*)|*.*";
                 if ((dialog.ShowDialog(this) == DialogResult.OK))
                 {
@@ -1376,8 +1371,7 @@ namespace zsolt
         private void PrintPreviewToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            PrintPreviewDialog dlg;
-            dlg = new PrintPreviewDialog();
+            PrintPreviewDialog dlg = new PrintPreviewDialog();
             dlg.Document = pd;
             dlg.PrintPreviewControl.Zoom = 1;
             dlg.Show();
@@ -1386,8 +1380,7 @@ namespace zsolt
         private void PrintToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            PrintDialog dlg;
-            dlg = new PrintDialog();
+            PrintDialog dlg = new PrintDialog();
             if ((dlg.ShowDialog() == DialogResult.OK))
                 pd.Print();
         }
